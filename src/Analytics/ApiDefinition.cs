@@ -10,52 +10,52 @@ namespace Com.Salesforce.Marketingcloud.Analytics
 	/// type that wraps Java objects implementing it. Renaming or moving the invoker without
 	/// updating this string breaks marshaling at run time, not at compile time.
 	/// </summary>
-	[Register("com/salesforce/marketingcloud/analytics/f", "", "Com.Salesforce.Marketingcloud.Analytics.IFInvoker")]
-	public interface IF : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/analytics/f", "", "Com.Salesforce.Marketingcloud.Analytics.IAnalyticsTrackerInvoker")]
+	public interface IAnalyticsTracker : IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
 		/// Several members here share the Java name "a" and are told apart only by the JNI
 		/// signature. Both the name and the signature must match the Java bytecode exactly, or the
 		/// method lookup fails when it is first called.
 		/// </summary>
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IFInvoker, SalesForceMarketingCloud.Android")]
-		void A(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message);
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IAnalyticsTrackerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleInAppMessage(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message);
 
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lcom/salesforce/marketingcloud/messages/iam/j;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Lcom_salesforce_marketingcloud_messages_iam_j_Handler:Com.Salesforce.Marketingcloud.Analytics.IFInvoker, SalesForceMarketingCloud.Android")]
-		void A(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message, Com.Salesforce.Marketingcloud.Messages.Iam.J clickBehavior);
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lcom/salesforce/marketingcloud/messages/iam/j;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Lcom_salesforce_marketingcloud_messages_iam_j_Handler:Com.Salesforce.Marketingcloud.Analytics.IAnalyticsTrackerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleInAppMessageWithContext(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message, Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessageEvent clickBehavior);
 
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lorg/json/JSONObject;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Lorg_json_JSONObject_Handler:Com.Salesforce.Marketingcloud.Analytics.IFInvoker, SalesForceMarketingCloud.Android")]
-		void A(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message, Org.Json.JSONObject customValues);
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lorg/json/JSONObject;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Lorg_json_JSONObject_Handler:Com.Salesforce.Marketingcloud.Analytics.IAnalyticsTrackerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleInAppMessageWithData(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message, Org.Json.JSONObject customValues);
 
 		/// <summary>
 		/// The JNI signature declares a raw java.util.List, so the binding marshals the strings
 		/// across as a Java list of strings.
 		/// </summary>
-		[Register("a", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V", "GetA_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Handler:Com.Salesforce.Marketingcloud.Analytics.IFInvoker, SalesForceMarketingCloud.Android")]
-		void A(string sfmcMessageId, string messageName, IList<string> tags);
+		[Register("a", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V", "GetA_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Handler:Com.Salesforce.Marketingcloud.Analytics.IAnalyticsTrackerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleStringsWithList(string sfmcMessageId, string messageName, IList<string> tags);
 
-		[Register("b", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V", "GetB_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IFInvoker, SalesForceMarketingCloud.Android")]
-		void B(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message);
+		[Register("b", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V", "GetB_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IAnalyticsTrackerInvoker, SalesForceMarketingCloud.Android")]
+		void DismissInAppMessage(Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage message);
 	}
 
-	[Register("com/salesforce/marketingcloud/analytics/g", "", "Com.Salesforce.Marketingcloud.Analytics.IGInvoker")]
-	public interface IG : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/analytics/g", "", "Com.Salesforce.Marketingcloud.Analytics.IInboxMessageListenerInvoker")]
+	public interface IInboxMessageListener : IJavaObject, IDisposable, IJavaPeerable
 	{
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/inbox/InboxMessage;)V", "GetA_Lcom_salesforce_marketingcloud_messages_inbox_InboxMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IGInvoker, SalesForceMarketingCloud.Android")]
-		void A(Com.Salesforce.Marketingcloud.Messages.Inbox.InboxMessage inboxMessage);
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/inbox/InboxMessage;)V", "GetA_Lcom_salesforce_marketingcloud_messages_inbox_InboxMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IInboxMessageListenerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleInboxMessage(Com.Salesforce.Marketingcloud.Messages.Inbox.InboxMessage inboxMessage);
 	}
 
-	[Register("com/salesforce/marketingcloud/analytics/j", "", "Com.Salesforce.Marketingcloud.Analytics.IJInvoker")]
-	public interface IJ : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/analytics/j", "", "Com.Salesforce.Marketingcloud.Analytics.INotificationListenerInvoker")]
+	public interface INotificationListener : IJavaObject, IDisposable, IJavaPeerable
 	{
-		[Register("a", "(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;)V", "GetA_Lcom_salesforce_marketingcloud_notifications_NotificationMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IJInvoker, SalesForceMarketingCloud.Android")]
-		void A(Com.Salesforce.Marketingcloud.Notifications.NotificationMessage message);
+		[Register("a", "(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;)V", "GetA_Lcom_salesforce_marketingcloud_notifications_NotificationMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.INotificationListenerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleNotification(Com.Salesforce.Marketingcloud.Notifications.NotificationMessage message);
 
-		[Register("a", "(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;Z)V", "GetA_Lcom_salesforce_marketingcloud_notifications_NotificationMessage_ZHandler:Com.Salesforce.Marketingcloud.Analytics.IJInvoker, SalesForceMarketingCloud.Android")]
-		void A(Com.Salesforce.Marketingcloud.Notifications.NotificationMessage message, bool isDirectOpen);
+		[Register("a", "(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;Z)V", "GetA_Lcom_salesforce_marketingcloud_notifications_NotificationMessage_ZHandler:Com.Salesforce.Marketingcloud.Analytics.INotificationListenerInvoker, SalesForceMarketingCloud.Android")]
+		void HandleNotificationWithFlag(Com.Salesforce.Marketingcloud.Notifications.NotificationMessage message, bool isDirectOpen);
 
-		[Register("b", "(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;)V", "GetB_Lcom_salesforce_marketingcloud_notifications_NotificationMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.IJInvoker, SalesForceMarketingCloud.Android")]
-		void B(Com.Salesforce.Marketingcloud.Notifications.NotificationMessage message);
+		[Register("b", "(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;)V", "GetB_Lcom_salesforce_marketingcloud_notifications_NotificationMessage_Handler:Com.Salesforce.Marketingcloud.Analytics.INotificationListenerInvoker, SalesForceMarketingCloud.Android")]
+		void DismissNotification(Com.Salesforce.Marketingcloud.Notifications.NotificationMessage message);
 	}
 
 	[Register("com/salesforce/marketingcloud/analytics/k", "", "Com.Salesforce.Marketingcloud.Analytics.IKInvoker")]
@@ -112,14 +112,14 @@ namespace Com.Salesforce.Marketingcloud.Analytics
 namespace Com.Salesforce.Marketingcloud.Behaviors
 {
 	[Register("com/salesforce/marketingcloud/behaviors/b", "", "Com.Salesforce.Marketingcloud.Behaviors.IBInvoker")]
-	public interface IB : IJavaObject, IDisposable, IJavaPeerable
+	public interface IBehavior : IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
 		/// The @ prefix only lets these identifiers be used as written. The Java method name
 		/// "onBehavior" is what is bound.
 		/// </summary>
 		[Register("onBehavior", "(Lcom/salesforce/marketingcloud/behaviors/a;Landroid/os/Bundle;)V", "GetOnBehavior_Lcom_salesforce_marketingcloud_behaviors_a_Landroid_os_Bundle_Handler:Com.Salesforce.Marketingcloud.Behaviors.IBInvoker, SalesForceMarketingCloud.Android")]
-		void OnBehavior(A @p0, global::Android.OS.Bundle @p1);
+		void OnBehavior(BehaviorEvent @p0, global::Android.OS.Bundle @p1);
 	}
 }
 
@@ -182,68 +182,68 @@ namespace Com.Salesforce.Marketingcloud.Location
 
 namespace Com.Salesforce.Marketingcloud.Media
 {
-	[Register("com/salesforce/marketingcloud/media/f", "", "Com.Salesforce.Marketingcloud.Media.IFInvoker")]
-	public interface IF : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/media/f", "", "Com.Salesforce.Marketingcloud.Media.IMediaCallbackInvoker")]
+	public interface IMediaCallback : IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
 		/// Two "a" methods take different arguments. One takes no arguments and the other takes a
 		/// Java exception, so the signature alone decides which Java method is called.
 		/// </summary>
-		[Register("a", "()V", "GetAHandler:Com.Salesforce.Marketingcloud.Media.IFInvoker, SalesForceMarketingCloud.Android")]
-		void A();
+		[Register("a", "()V", "GetAHandler:Com.Salesforce.Marketingcloud.Media.IMediaCallbackInvoker, SalesForceMarketingCloud.Android")]
+		void Start();
 
-		[Register("a", "(Ljava/lang/Exception;)V", "GetA_Ljava_lang_Exception_Handler:Com.Salesforce.Marketingcloud.Media.IFInvoker, SalesForceMarketingCloud.Android")]
-		void A(Java.Lang.Exception exception);
+		[Register("a", "(Ljava/lang/Exception;)V", "GetA_Ljava_lang_Exception_Handler:Com.Salesforce.Marketingcloud.Media.IMediaCallbackInvoker, SalesForceMarketingCloud.Android")]
+		void Fail(Java.Lang.Exception exception);
 	}
 }
 
 namespace Com.Salesforce.Marketingcloud.Messages
 {
-	[Register("com/salesforce/marketingcloud/messages/c", "", "Com.Salesforce.Marketingcloud.Messages.ICInvoker")]
-	public interface IC : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/messages/c", "", "Com.Salesforce.Marketingcloud.Messages.ILocationListenerInvoker")]
+	public interface ILocationListener : IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
 		/// The Java name is "a" with no arguments. It is exposed as MethodA, and its connector is
 		/// GetMethodAHandler rather than GetAHandler. Keep the C# name and the connector in step.
 		/// </summary>
-		[Register("a", "()V", "GetMethodAHandler:Com.Salesforce.Marketingcloud.Messages.ICInvoker, SalesForceMarketingCloud.Android")]
+		[Register("a", "()V", "GetMethodAHandler:Com.Salesforce.Marketingcloud.Messages.ILocationListenerInvoker, SalesForceMarketingCloud.Android")]
 		void MethodA();
 
 		/// <summary>
-		/// The last parameter is the nested Java type c$b, bound here as ICB. The JNI descriptor
+		/// The last parameter is the nested Java type c$b, bound here as IMessageResponseListener. The JNI descriptor
 		/// must list all four types in this exact order.
 		/// </summary>
-		[Register("a", "(Lcom/salesforce/marketingcloud/location/LatLon;Ljava/lang/String;Lcom/salesforce/marketingcloud/MarketingCloudConfig;Lcom/salesforce/marketingcloud/messages/c$b;)V", "GetMethodA4Params_Lcom_salesforce_marketingcloud_location_LatLon_Ljava_lang_String_Lcom_salesforce_marketingcloud_MarketingCloudConfig_Lcom_salesforce_marketingcloud_messages_c_b_Handler:Com.Salesforce.Marketingcloud.Messages.ICInvoker, SalesForceMarketingCloud.Android")]
-		void MethodA4Params(Com.Salesforce.Marketingcloud.Location.LatLon p0, string p1, MarketingCloudConfig p2, ICB p3);
+		[Register("a", "(Lcom/salesforce/marketingcloud/location/LatLon;Ljava/lang/String;Lcom/salesforce/marketingcloud/MarketingCloudConfig;Lcom/salesforce/marketingcloud/messages/c$b;)V", "GetMethodA4Params_Lcom_salesforce_marketingcloud_location_LatLon_Ljava_lang_String_Lcom_salesforce_marketingcloud_MarketingCloudConfig_Lcom_salesforce_marketingcloud_messages_c_b_Handler:Com.Salesforce.Marketingcloud.Messages.ILocationListenerInvoker, SalesForceMarketingCloud.Android")]
+		void MethodA4Params(Com.Salesforce.Marketingcloud.Location.LatLon p0, string p1, MarketingCloudConfig p2, IMessageResponseListener p3);
 
-		[Register("b", "()V", "GetBHandler:Com.Salesforce.Marketingcloud.Messages.ICInvoker, SalesForceMarketingCloud.Android")]
-		void B();
+		[Register("b", "()V", "GetBHandler:Com.Salesforce.Marketingcloud.Messages.ILocationListenerInvoker, SalesForceMarketingCloud.Android")]
+		void Stop();
 
-		[Register("c", "()V", "GetCHandler:Com.Salesforce.Marketingcloud.Messages.ICInvoker, SalesForceMarketingCloud.Android")]
-		void C();
+		[Register("c", "()V", "GetCHandler:Com.Salesforce.Marketingcloud.Messages.ILocationListenerInvoker, SalesForceMarketingCloud.Android")]
+		void Reset();
 	}
 
-	[Register("com/salesforce/marketingcloud/messages/c$a", "", "Com.Salesforce.Marketingcloud.Messages.ICAInvoker")]
-	public interface ICA : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/messages/c$a", "", "Com.Salesforce.Marketingcloud.Messages.IMessageCallbackInvoker")]
+	public interface IMessageCallback : IJavaObject, IDisposable, IJavaPeerable
 	{
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/Region;)V", "GetA_Lcom_salesforce_marketingcloud_messages_Region_Handler:Com.Salesforce.Marketingcloud.Messages.ICAInvoker, SalesForceMarketingCloud.Android")]
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/Region;)V", "GetA_Lcom_salesforce_marketingcloud_messages_Region_Handler:Com.Salesforce.Marketingcloud.Messages.IMessageCallbackInvoker, SalesForceMarketingCloud.Android")]
 		void A(Region region);
 
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/Region;Lcom/salesforce/marketingcloud/messages/Message;)V", "GetA_Lcom_salesforce_marketingcloud_messages_Region_Lcom_salesforce_marketingcloud_messages_Message_Handler:Com.Salesforce.Marketingcloud.Messages.ICAInvoker, SalesForceMarketingCloud.Android")]
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/Region;Lcom/salesforce/marketingcloud/messages/Message;)V", "GetA_Lcom_salesforce_marketingcloud_messages_Region_Lcom_salesforce_marketingcloud_messages_Message_Handler:Com.Salesforce.Marketingcloud.Messages.IMessageCallbackInvoker, SalesForceMarketingCloud.Android")]
 		void A(Region region, Message message);
 
-		[Register("b", "(Lcom/salesforce/marketingcloud/messages/Region;)V", "GetB_Lcom_salesforce_marketingcloud_messages_Region_Handler:Com.Salesforce.Marketingcloud.Messages.ICAInvoker, SalesForceMarketingCloud.Android")]
+		[Register("b", "(Lcom/salesforce/marketingcloud/messages/Region;)V", "GetB_Lcom_salesforce_marketingcloud_messages_Region_Handler:Com.Salesforce.Marketingcloud.Messages.IMessageCallbackInvoker, SalesForceMarketingCloud.Android")]
 		void B(Region region);
 	}
 
-	[Register("com/salesforce/marketingcloud/messages/c$b", "", "Com.Salesforce.Marketingcloud.Messages.ICBInvoker")]
-	public interface ICB : IJavaObject, IDisposable, IJavaPeerable
+	[Register("com/salesforce/marketingcloud/messages/c$b", "", "Com.Salesforce.Marketingcloud.Messages.IMessageResponseListenerInvoker")]
+	public interface IMessageResponseListener : IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
 		/// The Java parameter type is MessageResponse, which is bound as the IMessageResponse
 		/// interface below. An implementation receives a wrapped Java object, not a C# class.
 		/// </summary>
-		[Register("a", "(Lcom/salesforce/marketingcloud/messages/MessageResponse;)V", "GetA_Lcom_salesforce_marketingcloud_messages_MessageResponse_Handler:Com.Salesforce.Marketingcloud.Messages.ICBInvoker, SalesForceMarketingCloud.Android")]
+		[Register("a", "(Lcom/salesforce/marketingcloud/messages/MessageResponse;)V", "GetA_Lcom_salesforce_marketingcloud_messages_MessageResponse_Handler:Com.Salesforce.Marketingcloud.Messages.IMessageResponseListenerInvoker, SalesForceMarketingCloud.Android")]
 		void A(IMessageResponse result);
 	}
 

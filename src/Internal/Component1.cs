@@ -64,7 +64,7 @@ namespace Com.Salesforce.Marketingcloud.Internal {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.salesforce.marketingcloud.internal']/class[@name='K']/constructor[@name='K' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public RegistrationBridge () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RegistrationBridge () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle can already exist when the runtime makes this object for an instance
 			// created on the Java side. Returning early avoids creating a second Java object.
@@ -314,7 +314,7 @@ namespace Com.Salesforce.Marketingcloud.Internal {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.salesforce.marketingcloud.internal']/class[@name='L']/constructor[@name='L' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ExecutorHost () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ExecutorHost () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

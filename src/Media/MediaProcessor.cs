@@ -272,10 +272,10 @@ namespace Com.Salesforce.Marketingcloud.Media
             /// The connector names a handler on the invoker because the interface itself can hold
             /// no static handler.
             /// </summary>
-            [Register ("a", "(Lcom/salesforce/marketingcloud/media/u$b;)V", "GetA_Lcom_salesforce_marketingcloud_media_u_b_Handler:Com.Salesforce.Marketingcloud.Media.MediaProcessor/IMediaCallbackInvoker, BriteRen.Android")]
+            [Register ("a", "(Lcom/salesforce/marketingcloud/media/u$b;)V", "GetA_Lcom_salesforce_marketingcloud_media_u_b_Handler:Com.Salesforce.Marketingcloud.Media.MediaProcessor/IMediaCallbackInvoker, SalesForceMarketingCloud.Android")]
             void Notify(Com.Salesforce.Marketingcloud.Media.MediaProcessor.MediaThumbnail? p0);
 
-            [Register ("a", "(Ljava/lang/Throwable;)V", "GetA_Ljava_lang_Throwable_Handler:Com.Salesforce.Marketingcloud.Media.MediaProcessor/IMediaCallbackInvoker, BriteRen.Android")]
+            [Register ("a", "(Ljava/lang/Throwable;)V", "GetA_Ljava_lang_Throwable_Handler:Com.Salesforce.Marketingcloud.Media.MediaProcessor/IMediaCallbackInvoker, SalesForceMarketingCloud.Android")]
             void Notify(Java.Lang.Throwable? p0);
         }
 

@@ -149,7 +149,7 @@ namespace Com.Salesforce.Marketingcloud.Media
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("a.(Ljava/lang/Exception;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -191,7 +191,7 @@ namespace Com.Salesforce.Marketingcloud.Media
 		public interface ITaskListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.media']/class[@name='b']/interface[@name='a']/method[@name='a' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("a", "(Z)V", "GetA_ZHandler:Com.Salesforce.Marketingcloud.Media.MediaTask/IAInvoker, BriteRen.Android")]
+			[Register ("a", "(Z)V", "GetA_ZHandler:Com.Salesforce.Marketingcloud.Media.MediaTask/IAInvoker, SalesForceMarketingCloud.Android")]
 			void OnStatusChanged (bool p0);
 
 		}

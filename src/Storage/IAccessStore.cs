@@ -346,3 +346,33 @@ namespace Com.Salesforce.Marketingcloud.Storage
 
 	}
 }
+
+namespace Com.Salesforce.Marketingcloud.Storage
+{
+    [global::Android.Runtime.Register ("com/salesforce/marketingcloud/storage/g", "", "Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker")]
+    public partial interface IAccessStore : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, IDisposable {
+        [Register ("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        void SendInAppMessage (global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? p0);
+
+        [Register ("a", "(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lcom/salesforce/marketingcloud/util/c;)I", "GetA_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_Lcom_salesforce_marketingcloud_util_c_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        int UpdateMessage (global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? p0, global::Com.Salesforce.Marketingcloud.Util.IQueryCriteria? p1);
+
+        [Register ("a", "(Ljava/lang/String;Lcom/salesforce/marketingcloud/util/c;)Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;", "GetA_Ljava_lang_String_Lcom_salesforce_marketingcloud_util_c_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? GetMessage (string? p0, global::Com.Salesforce.Marketingcloud.Util.IQueryCriteria? p1);
+
+        [Register ("a", "(Ljava/util/Collection;)I", "GetA_Ljava_util_Collection_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        int CountMessages (global::System.Collections.Generic.ICollection<string>? p0);
+
+        [Register ("a", "(Ljava/util/Collection;Lcom/salesforce/marketingcloud/util/c;)Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;", "GetA_Ljava_util_Collection_Lcom_salesforce_marketingcloud_util_c_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? FindMessage (global::System.Collections.Generic.ICollection<string>? p0, global::Com.Salesforce.Marketingcloud.Util.IQueryCriteria? p1);
+
+        [Register ("b", "(Lcom/salesforce/marketingcloud/util/c;)Lorg/json/JSONArray;", "GetB_Lcom_salesforce_marketingcloud_util_c_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        global::Org.Json.JSONArray? ToJsonArray (global::Com.Salesforce.Marketingcloud.Util.IQueryCriteria? p0);
+
+        [Register ("b", "(Ljava/lang/String;I)V", "GetB_Ljava_lang_String_IHandler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        void StoreValue (string? p0, int p1);
+
+        [Register ("c", "(Lcom/salesforce/marketingcloud/util/c;)Ljava/util/List;", "GetC_Lcom_salesforce_marketingcloud_util_c_Handler:Com.Salesforce.Marketingcloud.Storage.IAccessStoreInvoker, SalesForceMarketingCloud.Android")]
+        global::System.Collections.Generic.IList<string>? GetKeys (global::Com.Salesforce.Marketingcloud.Util.IQueryCriteria? p0);
+    }
+}

@@ -9,7 +9,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.messages.iam']/class[@name='IamModalActivity']/method[@name='finish' and count(parameter)=0]"
 		[Register ("finish", "()V", "GetFinishHandler")]
-		public override void Finish ()
+		public override unsafe void Finish ()
 		{
 			// __id is "name.signature" and must match the Java method exactly. A mismatch compiles
 			// but fails at runtime when the method is looked up.
@@ -27,7 +27,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.messages.iam']/class[@name='IamModalActivity']/method[@name='onBackPressed' and count(parameter)=0]"
 		[global::System.Obsolete (@"deprecated")]
 		[Register ("onBackPressed", "()V", "GetOnBackPressedHandler")]
-		public override void OnBackPressed ()
+		public override unsafe void OnBackPressed ()
 		{
 			const string __id = "onBackPressed.()V";
 			try {

@@ -59,6 +59,11 @@ public static unsafe class JNIEnv {
 		var type = typeof (T);
 		if (type.IsPrimitive)
 			return Jvm.ToHandle (array.Clone ());
+		if (type.IsEnum) {
+			var values = Array.CreateInstance (Enum.GetUnderlyingType (type), array.Length);
+			Array.Copy (array, values, array.Length);
+			return Jvm.ToHandle (values);
+		}
 		return Jvm.ToHandle (array.Select (e => Jvm.ToJava (e)).ToArray ());
 	}
 
@@ -79,6 +84,10 @@ public static unsafe class JNIEnv {
 		for (int i = 0; i < java.Length && i < destination.Length; i++)
 			destination.SetValue (Jvm.ToManaged (java.GetValue (i), type), i);
 	}
+
+	public static void CopyArray<T> (IntPtr source, T[] destination) => CopyArray (source, (Array) destination);
+
+	public static void CopyArray<T> (T[] source, IntPtr destination) => CopyArray ((Array) source, destination);
 
 	public static void CopyArray (Array source, IntPtr destination)
 	{

@@ -65,7 +65,11 @@ public static class Jvm {
 		["java/lang/RuntimeException"] = ("java/lang/Exception", []),
 		["java/lang/IllegalArgumentException"] = ("java/lang/RuntimeException", []),
 		["java/lang/IllegalStateException"] = ("java/lang/RuntimeException", []),
+		["java/util/concurrent/RejectedExecutionException"] = ("java/lang/RuntimeException", []),
+		["org/json/JSONException"] = ("java/lang/Exception", []),
 		["java/lang/NullPointerException"] = ("java/lang/RuntimeException", []),
+		["java/io/IOException"] = ("java/lang/Exception", []),
+		["java/io/FileNotFoundException"] = ("java/io/IOException", []),
 		["java/lang/Error"] = ("java/lang/Throwable", []),
 		["java/lang/NoClassDefFoundError"] = ("java/lang/Error", []),
 		["java/lang/NoSuchMethodError"] = ("java/lang/Error", []),
@@ -446,5 +450,6 @@ public static class Jvm {
 		value == null ? null
 		: typeof (IJavaObject).IsAssignableFrom (type) ? GetPeer (ToHandle (value), type)
 		: type.IsPrimitive ? System.Convert.ChangeType (value, type)
+		: type.IsEnum ? Enum.ToObject (type, value)
 		: value;
 }

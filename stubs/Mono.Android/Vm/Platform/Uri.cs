@@ -1,0 +1,56 @@
+// Stand-in for android.net.Uri: parsed leniently (never throws) into scheme, authority, path, query
+// and fragment by the generic URI pattern of RFC 3986; an opaque URI ("mailto:x") has no path.
+using System.Text.RegularExpressions;
+
+namespace JavaVm.Platform;
+
+[JavaClass ("android/net/Uri")]
+public sealed partial class Uri : JObject {
+	readonly string text;
+
+	Uri (string text)
+	{
+		this.text = text;
+		var m = Pattern ().Match (text);
+		Scheme = m.Groups [2].Success ? m.Groups [2].Value : null;
+		Authority = m.Groups [4].Success ? m.Groups [4].Value : null;
+		var opaque = Scheme != null && Authority == null && !m.Groups [5].Value.StartsWith ('/');
+		Path = opaque ? null : m.Groups [5].Value;
+		Query = m.Groups [7].Success ? m.Groups [7].Value : null;
+		Fragment = m.Groups [9].Success ? m.Groups [9].Value : null;
+	}
+
+	[GeneratedRegex ("^(([^:/?#]+):)?(//([^/?#]*))?([^?#]*)(\\?([^#]*))?(#(.*))?$", RegexOptions.Singleline)]
+	private static partial Regex Pattern ();
+
+	[JavaMember ("parse.(Ljava/lang/String;)Landroid/net/Uri;")]
+	public static Uri Parse (string uriString) =>
+		new (uriString ?? throw new JavaException ("java/lang/NullPointerException", "uriString"));
+
+	public string? Scheme { get; }
+	public string? Authority { get; }
+	public string? Path { get; }
+	public string? Query { get; }
+	public string? Fragment { get; }
+
+	/// <summary>The host: the authority without user info and port.</summary>
+	public string? Host => Authority == null ? null : Regex.Replace (Authority, "^.*@|:\\d*$", "");
+
+	[JavaMember ("getScheme.()Ljava/lang/String;")]
+	public string? GetScheme () => Scheme;
+
+	[JavaMember ("getHost.()Ljava/lang/String;")]
+	public string? GetHost () => Host;
+
+	[JavaMember ("getPath.()Ljava/lang/String;")]
+	public string? GetPath () => Path;
+
+	[JavaMember ("getQuery.()Ljava/lang/String;")]
+	public string? GetQuery () => Query;
+
+	public override string ToString () => text;
+
+	public override bool Equals (object? obj) => obj is Uri u && u.text == text;
+
+	public override int GetHashCode () => text.GetHashCode ();
+}
