@@ -3,6 +3,9 @@ using Com.Salesforce.Marketingcloud.Storage;
 using JavaLibrary;
 using Xunit;
 
+// The host entry keeps shared state (clocks, managers): the test classes run one at a time.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
 namespace Tests;
 
 public class StorageTests {

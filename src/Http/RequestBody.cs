@@ -30,5 +30,26 @@ namespace Com.Salesforce.Marketingcloud.Http {
 		}
 
 		protected RequestBody (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe RequestBody (string? contentType, string? content) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_contentType = JNIEnv.NewString (contentType);
+			IntPtr native_content = JNIEnv.NewString (content);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_contentType);
+				__args [1] = new JniArgumentValue (native_content);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_contentType);
+				JNIEnv.DeleteLocalRef (native_content);
+			}
+		}
 	}
 }

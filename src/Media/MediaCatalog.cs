@@ -58,6 +58,24 @@ namespace Com.Salesforce.Marketingcloud.Media {
 			}
 
 			protected CatalogItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "(Ljava/lang/String;)V", "")]
+			public unsafe CatalogItem (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", ((object) this).GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 	}
 }

@@ -58,6 +58,24 @@ namespace Com.Salesforce.Marketingcloud.Media {
 			}
 
 			protected SourceOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "(Ljava/lang/String;)V", "")]
+			public unsafe SourceOptions (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", ((object) this).GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/salesforce/marketingcloud/media/o$b", DoNotGenerateAcw=true)]
@@ -87,6 +105,17 @@ namespace Com.Salesforce.Marketingcloud.Media {
 			}
 
 			protected MediaSourceObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "()V", "")]
+			public unsafe MediaSourceObserver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
 		}
 	}
 }

@@ -30,5 +30,29 @@ namespace Com.Salesforce.Marketingcloud.Messages {
 		}
 
 		protected Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe Message (string id, string? title, string alert) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_id = JNIEnv.NewString (id);
+			IntPtr native_title = JNIEnv.NewString (title);
+			IntPtr native_alert = JNIEnv.NewString (alert);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_id);
+				__args [1] = new JniArgumentValue (native_title);
+				__args [2] = new JniArgumentValue (native_alert);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+				JNIEnv.DeleteLocalRef (native_title);
+				JNIEnv.DeleteLocalRef (native_alert);
+			}
+		}
 	}
 }

@@ -58,6 +58,29 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 			}
 
 			protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+			public unsafe Button (string p0, string? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				const string __id = "(Ljava/lang/String;Ljava/lang/String;)V";
+
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue (native_p0);
+					__args [1] = new JniArgumentValue (native_p1);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 	}
 }

@@ -15,12 +15,12 @@ public class AlarmComponent : ComponentBase {
 	const string UpdateSig = "b.([Lcom/salesforce/marketingcloud/alarms/a$b;)V";
 	const string WakeForAlarmKey = "com.salesforce.marketingcloud.WAKE_FOR_ALARM";
 
-	StorageAdapter storage = null!;
+	readonly StorageAdapter storage;
 	// The armed alarms and when each falls due (epoch ms).
 	readonly Dictionary<AlarmType, long> armed = new ();
 
 	[JavaMember ("(Landroid/content/Context;Lcom/salesforce/marketingcloud/storage/j;Lcom/salesforce/marketingcloud/behaviors/c;)V")]
-	public AlarmComponent (JObject? context, StorageAdapter storage, BehaviorComponent? behaviors)
+	public AlarmComponent (Context? context, StorageAdapter storage, BehaviorComponent? behaviors)
 	{
 		this.storage = storage;
 	}
@@ -32,9 +32,11 @@ public class AlarmComponent : ComponentBase {
 		foreach (var type in types) {
 			if (!(bool) Jvm.Call (this, IsHandledSig, type)!)
 				continue;
-			lock (armed)
-				if (!armed.TryGetValue (type, out var due) || due > AlarmClock.Now || !armed.Remove (type))
+			lock (armed) {
+				if (!armed.TryGetValue (type, out var due) || due > AlarmClock.Now)
 					continue;
+				armed.Remove (type);
+			}
 			storage.SetDueTime (type, null);
 			if (listener != null)
 				Jvm.Call (listener, "a.(Lcom/salesforce/marketingcloud/alarms/a$b;)V", type);
@@ -91,6 +93,14 @@ public class AlarmComponent : ComponentBase {
 	{
 		CancelAlarms (types);
 		Jvm.Call (this, UpdateSig, [types]);
+	}
+
+	/// <summary>onBehavior (event, bundle): on a wake for an alarm, the alarm that the bundle names is armed, due now.</summary>
+	[JavaMember ("onBehavior.(Lcom/salesforce/marketingcloud/behaviors/a;Landroid/os/Bundle;)V")]
+	public void OnBehavior (BehaviorEvent behavior, Bundle? data)
+	{
+		if (behavior == BehaviorEvent.AlarmWake && data?.GetString (WakeForAlarmKey) is { } name)
+			Arm (AlarmType.ValueOf (name), AlarmClock.Now, replace: true);
 	}
 
 	[JavaMember ("componentName.()Ljava/lang/String;")]

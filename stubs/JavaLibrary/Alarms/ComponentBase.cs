@@ -4,7 +4,7 @@ using JavaVm.Platform;
 
 namespace JavaLibrary.Alarms;
 
-[JavaClass ("com/salesforce/marketingcloud/d")]
+[JavaClass ("com/salesforce/marketingcloud/ComponentBase")]
 public abstract class ComponentBase : JObject {
 	[JavaMember ("componentName.()Ljava/lang/String;")]
 	public abstract string ComponentName ();

@@ -11,6 +11,9 @@ public static partial class Host {
 	/// <summary>A new storage adapter (storage/j) over empty storage.</summary>
 	public static IntPtr StorageAdapter () => Jvm.ToHandle (new Alarms.StorageAdapter ());
 
+	/// <summary>The behaviour event (behaviors/a) of that name, as the library would make it from what Android tells it.</summary>
+	public static IntPtr BehaviorEvent (string name) => Jvm.ToHandle (Alarms.BehaviorEvent.ValueOf (name));
+
 	/// <summary>A new behaviour component (behaviors/c).</summary>
 	public static IntPtr BehaviorComponent () => Jvm.ToHandle (new Alarms.BehaviorComponent ());
 }

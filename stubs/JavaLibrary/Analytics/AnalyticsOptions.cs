@@ -14,9 +14,11 @@ public sealed class AnalyticsOptions (int kind, string? subject, string? values)
 	public string? Subject { get; } = subject;
 	/// <summary>What came with it: custom values, the event, the name and tags, or the flag.</summary>
 	public string? Values { get; } = values;
+	/// <summary>The region of the notification it is about, if any.</summary>
+	public string? RegionId { get; init; }
 	/// <summary>Whether the store has updated it since it was kept.</summary>
 	public bool Updated { get; set; }
 
 	public override string ToString () =>
-		$"AnalyticsOptions(id={Id}, event={Kind}, subject={Subject ?? "null"}, values={Values ?? "null"}, updated={(Updated ? "true" : "false")})";
+		$"AnalyticsOptions(id={Id}, event={Kind}, subject={Subject ?? "null"}, values={Values ?? "null"}, region={RegionId ?? "null"}, updated={(Updated ? "true" : "false")})";
 }

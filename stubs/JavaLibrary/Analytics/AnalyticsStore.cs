@@ -29,7 +29,7 @@ public sealed class AnalyticsStore : JObject {
 
 	/// <summary>a (entry, criteria): keeps a copy of the entry under a new id.</summary>
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/analytics/b;Lcom/salesforce/marketingcloud/util/c;)V")]
-	public void Submit (AnalyticsOptions entry, object? criteria) => Add (new AnalyticsOptions (entry.Kind, entry.Subject, entry.Values));
+	public void Submit (AnalyticsOptions entry, object? criteria) => Add (new AnalyticsOptions (entry.Kind, entry.Subject, entry.Values) { RegionId = entry.RegionId });
 
 	/// <summary>a (criteria): every entry, oldest first.</summary>
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/util/c;)Ljava/util/List;")]
@@ -68,6 +68,10 @@ public sealed class AnalyticsStore : JObject {
 			return 1;
 		}
 	}
+
+	/// <summary>b (region, criteria): the entries about notifications in that region.</summary>
+	[JavaMember ("b.(Lcom/salesforce/marketingcloud/messages/Region;Lcom/salesforce/marketingcloud/util/c;)Ljava/util/List;")]
+	public List<object?> FetchByRegion (Messages.Region? region, object? criteria) => Where (e => e.RegionId != null && e.RegionId == region?.Id);
 
 	/// <summary>b (max): keeps only the newest max entries; how many it deleted.</summary>
 	[JavaMember ("b.(I)I")]

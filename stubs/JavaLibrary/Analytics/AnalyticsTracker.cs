@@ -3,6 +3,7 @@
 // records what it is told as an entry (analytics/b) in its store (storage/a); the entry's event kind is the
 // member's number below.
 using JavaVm;
+using JavaVm.Platform;
 
 namespace JavaLibrary.Analytics;
 
@@ -13,31 +14,29 @@ public sealed class AnalyticsTracker (AnalyticsStore store) : I {
 
 	public override void ASingleBool (bool enabled) => this.enabled = enabled;
 
-	void Record (int kind, string? subject, string? values)
+	void Record (int kind, string? subject, string? values, Notifications.NotificationMessage? notification = null)
 	{
 		if (enabled)
-			store.Add (new AnalyticsOptions (kind, subject, values));
+			store.Add (new AnalyticsOptions (kind, subject, values) { RegionId = (notification?.Region as Messages.Region)?.Id });
 	}
-
-	static string? Text (object? value) => value?.ToString ();
 
 	// analytics/f
 
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V")]
-	public void InAppMessage (object message) => Record (1, IdOf (message), null);
+	public void InAppMessage (Iam.InAppMessage? message) => Record (1, message?.Id, null);
 
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lcom/salesforce/marketingcloud/messages/iam/j;)V")]
-	public void InAppMessageEvent (object message, object? messageEvent) => Record (2, IdOf (message), Text (messageEvent));
+	public void InAppMessageEvent (Iam.InAppMessage? message, JObject? messageEvent) => Record (2, message?.Id, messageEvent?.ToString ());
 
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;Lorg/json/JSONObject;)V")]
-	public void InAppMessageValues (object message, object? customValues) => Record (3, IdOf (message), Text (customValues));
+	public void InAppMessageValues (Iam.InAppMessage? message, JSONObject? customValues) => Record (3, message?.Id, customValues?.ToString ());
 
 	[JavaMember ("a.(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V")]
 	public void MessageTags (string? messageId, string? name, List<object?>? tags) =>
 		Record (4, messageId, name + " [" + string.Join (", ", tags ?? []) + "]");
 
 	[JavaMember ("b.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)V")]
-	public void InAppMessageDismissed (object message) => Record (5, IdOf (message), null);
+	public void InAppMessageDismissed (Iam.InAppMessage? message) => Record (5, message?.Id, null);
 
 	// analytics/g
 
@@ -47,14 +46,11 @@ public sealed class AnalyticsTracker (AnalyticsStore store) : I {
 	// analytics/j
 
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;)V")]
-	public void Notification (Notifications.NotificationMessage? message) => Record (7, message?.Id, null);
+	public void Notification (Notifications.NotificationMessage? message) => Record (7, message?.Id, null, message);
 
 	[JavaMember ("a.(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;Z)V")]
-	public void NotificationOpened (Notifications.NotificationMessage? message, bool directOpen) => Record (8, message?.Id, directOpen ? "true" : "false");
+	public void NotificationOpened (Notifications.NotificationMessage? message, bool directOpen) => Record (8, message?.Id, directOpen ? "true" : "false", message);
 
 	[JavaMember ("b.(Lcom/salesforce/marketingcloud/notifications/NotificationMessage;)V")]
-	public void NotificationDismissed (Notifications.NotificationMessage? message) => Record (9, message?.Id, null);
-
-	// TODO phase 2: the message classes' id members.
-	static string? IdOf (object? message) => message?.ToString ();
+	public void NotificationDismissed (Notifications.NotificationMessage? message) => Record (9, message?.Id, null, message);
 }

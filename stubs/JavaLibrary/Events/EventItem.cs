@@ -13,8 +13,8 @@ public sealed class EventItem : JObject {
 	[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")]
 	public EventItem (string id, string name)
 	{
-		Id = id ?? throw new JavaException ("java/lang/NullPointerException", "id");
-		Name = name ?? throw new JavaException ("java/lang/NullPointerException", "name");
+		Id = id;
+		Name = name;
 	}
 
 	public JSONObject ToJson () => new JSONObject ().Put ("id", Id).Put ("name", Name);

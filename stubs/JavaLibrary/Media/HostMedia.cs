@@ -14,7 +14,4 @@ public static partial class Host {
 
 	/// <summary>Android lays the view out at that size and draws it (a pre-draw pass first).</summary>
 	public static void LayOutView (IntPtr view, int width, int height) => ((View) Jvm.FromHandle (view)!).LayOut (width, height);
-
-	/// <summary>Android detaches the view from its window.</summary>
-	public static void DetachView (IntPtr view) => ((View) Jvm.FromHandle (view)!).Detach ();
 }

@@ -35,5 +35,5 @@ public sealed class Region (string? id, LatLon center, int radius) : JObject {
 		json.TryGetProperty (name, out var list) ? [.. list.EnumerateArray ().Select (FromJson)] : [];
 
 	public override string ToString () => string.Create (CultureInfo.InvariantCulture,
-		$"Region(id={Id}, center={Center}, radius={Radius}, {(IsBeacon ? $"beacon={ProximityUuid}/{Major}/{Minor}, " : "")}messages={Messages.Count}, inside={(Inside ? "true" : "false")})");
+		$"Region(id={Id ?? "null"}, center={Center}, radius={Radius}, {(IsBeacon ? $"beacon={ProximityUuid}/{Major}/{Minor}, " : "")}messages={Messages.Count}, inside={(Inside ? "true" : "false")})");
 }

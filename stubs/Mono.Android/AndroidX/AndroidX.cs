@@ -14,6 +14,8 @@ namespace AndroidX.Core.View {
 	[Register ("androidx/core/view/WindowInsetsCompat", DoNotGenerateAcw = true)]
 	public class WindowInsetsCompat : Java.Lang.Object {
 		protected WindowInsetsCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static WindowInsetsCompat Consumed => Peer.Wrap<WindowInsetsCompat> (global::JavaVm.Platform.WindowInsetsCompat.CONSUMED)!;
 	}
 
 	[Register ("androidx/core/view/OnApplyWindowInsetsListener", DoNotGenerateAcw = true)]

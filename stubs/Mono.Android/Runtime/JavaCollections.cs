@@ -131,7 +131,7 @@ namespace Android.Runtime {
 			return had;
 		}
 		public new IEnumerator<KeyValuePair<K, V>> GetEnumerator () =>
-			Java.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<K, V> (Managed<K> (e.Key), Managed<V> (e.Value))).ToList ().GetEnumerator ();
+			Java.Keys.Cast<object> ().Select (k => new KeyValuePair<K, V> (Managed<K> (k), Managed<V> (Java [k]))).ToList ().GetEnumerator ();
 	}
 }
 

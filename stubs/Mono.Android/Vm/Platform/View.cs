@@ -39,16 +39,6 @@ public class View : JObject {
 			Jvm.Call (listener, "onViewAttachedToWindow.(Landroid/view/View;)V", this);
 	}
 
-	/// <summary>Detaches the view from its window: its attach-state listeners hear it.</summary>
-	public void Detach ()
-	{
-		if (!attached)
-			return;
-		attached = false;
-		foreach (var listener in attachListeners.ToList ())
-			Jvm.Call (listener, "onViewDetachedFromWindow.(Landroid/view/View;)V", this);
-	}
-
 	/// <summary>Lays the view out at that size; an attached view is then drawn, after a pre-draw pass.</summary>
 	public void LayOut (int width, int height)
 	{
