@@ -68,6 +68,8 @@ public static class Jvm {
 		["java/util/concurrent/RejectedExecutionException"] = ("java/lang/RuntimeException", []),
 		["org/json/JSONException"] = ("java/lang/Exception", []),
 		["java/lang/NullPointerException"] = ("java/lang/RuntimeException", []),
+		["java/lang/ClassCastException"] = ("java/lang/RuntimeException", []),
+		["java/lang/InstantiationException"] = ("java/lang/Exception", []),
 		["java/io/IOException"] = ("java/lang/Exception", []),
 		["java/io/FileNotFoundException"] = ("java/io/IOException", []),
 		["java/lang/Error"] = ("java/lang/Throwable", []),
