@@ -11,9 +11,7 @@ public sealed class BehaviorEvent : JEnum {
 	/// <summary>Android woke the app for an alarm; the event's bundle names it (AlarmComponent.WakeForAlarmKey).</summary>
 	public static readonly BehaviorEvent AlarmWake = new ("ALARM_WAKE", 0);
 
-	[JavaMember ("values.()[Lcom/salesforce/marketingcloud/behaviors/a;")]
 	public static BehaviorEvent[] Values () => [AlarmWake];
 
-	[JavaMember ("valueOf.(Ljava/lang/String;)Lcom/salesforce/marketingcloud/behaviors/a;")]
 	public static BehaviorEvent ValueOf (string? name) => ValueOf (Values (), name);
 }

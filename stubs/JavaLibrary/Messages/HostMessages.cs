@@ -10,9 +10,6 @@ public static partial class Host {
 	/// <summary>A region (messages/Region) as the server sends it, in JSON (see Region.FromJson).</summary>
 	public static IntPtr Region (string json) => Parse (json, Messages.Region.FromJson);
 
-	/// <summary>A message (messages/Message) as the server sends it, in JSON (see Message.FromJson).</summary>
-	public static IntPtr Message (string json) => Parse (json, Messages.Message.FromJson);
-
 	/// <summary>A region message manager (RegionMessageManager), with geofence and proximity messaging off.</summary>
 	public static IntPtr RegionMessageManager () => Jvm.ToHandle (new RegionMessageManager ());
 

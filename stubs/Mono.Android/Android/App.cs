@@ -21,10 +21,6 @@ namespace Android.App {
 	public class Activity : Context {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static Delegate? cb_onCreate_Landroid_os_Bundle_;

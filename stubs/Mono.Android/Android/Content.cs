@@ -7,15 +7,12 @@ namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object {
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public string? PackageName => Peer.Of<P.Context> (this).PackageName;
 	}
 
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
 	public sealed class ComponentName : Java.Lang.Object {
 		internal ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string PackageName => Peer.Of<P.ComponentName> (this).PackageName;
 		public string ClassName => Peer.Of<P.ComponentName> (this).ClassName;
 	}
 
@@ -25,9 +22,7 @@ namespace Android.Content {
 
 		P.Intent J => Peer.Of<P.Intent> (this);
 
-		public string? Action => J.Action;
 		public ComponentName? Component => Peer.Wrap<ComponentName> (J.Component);
-		public Android.OS.Bundle? Extras => Peer.Wrap<Android.OS.Bundle> (J.GetExtras ());
 		public string? GetStringExtra (string? name) => J.GetStringExtra (name!);
 	}
 }

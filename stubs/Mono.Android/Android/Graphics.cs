@@ -21,10 +21,7 @@ namespace Android.Graphics {
 	}
 
 	public enum TypefaceStyle {
-		Normal = 0,
 		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3,
 	}
 
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
@@ -33,8 +30,6 @@ namespace Android.Graphics {
 
 		public static Typeface? Create (string? familyName, TypefaceStyle style) =>
 			Peer.Wrap<Typeface> (Peer.Run (() => P.Typeface.Create (familyName, (int) style)));
-
-		public TypefaceStyle Style => (TypefaceStyle) Peer.Of<P.Typeface> (this).Style;
 	}
 }
 

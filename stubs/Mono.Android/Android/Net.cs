@@ -8,9 +8,5 @@ namespace Android.Net {
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static Uri? Parse (string? uriString) => Peer.Wrap<Uri> (Peer.Run (() => P.Uri.Parse (uriString!)));
-
-		public string? Scheme => Peer.Of<P.Uri> (this).Scheme;
-		public string? Host => Peer.Of<P.Uri> (this).Host;
-		public string? Path => Peer.Of<P.Uri> (this).Path;
 	}
 }

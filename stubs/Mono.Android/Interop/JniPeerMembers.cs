@@ -14,7 +14,6 @@ public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
 public readonly struct JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) {
 	public IntPtr Handle { get; } = handle;
 	public JniObjectReferenceType Type { get; } = type;
-	public bool IsValid => Handle != IntPtr.Zero;
 }
 
 /// <summary>A Java class as the binding sees it.</summary>

@@ -12,9 +12,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
 	internal sealed class IRunnableInvoker : Object, IRunnable {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Runnable", typeof (IRunnableInvoker), true);
-
-		public override JniPeerMembers JniPeerMembers => _members;
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Runnable", typeof (IRunnableInvoker));
 
 		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

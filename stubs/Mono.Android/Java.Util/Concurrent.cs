@@ -13,15 +13,11 @@ namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
 	public interface IExecutorService : IExecutor {
 		bool IsShutdown { get; }
-		bool IsTerminated { get; }
-		void Shutdown ();
 	}
 
 	[Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
 	internal sealed class IExecutorServiceInvoker : Java.Lang.Object, IExecutorService {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/ExecutorService", typeof (IExecutorServiceInvoker), true);
-
-		public override JniPeerMembers JniPeerMembers => _members;
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/ExecutorService", typeof (IExecutorServiceInvoker));
 
 		public IExecutorServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
@@ -33,8 +29,6 @@ namespace Java.Util.Concurrent {
 		}
 
 		public unsafe bool IsShutdown => _members.InstanceMethods.InvokeAbstractBooleanMethod ("isShutdown.()Z", this, null);
-		public unsafe bool IsTerminated => _members.InstanceMethods.InvokeAbstractBooleanMethod ("isTerminated.()Z", this, null);
-		public unsafe void Shutdown () => _members.InstanceMethods.InvokeAbstractVoidMethod ("shutdown.()V", this, null);
 	}
 
 	[Register ("java/util/concurrent/Executors", DoNotGenerateAcw = true)]

@@ -26,11 +26,9 @@ public sealed class RegisterAttribute : Attribute {
 	public string? Signature { get; set; }
 	public string? Connector { get; set; }
 	public bool DoNotGenerateAcw { get; set; }
-	public int ApiSince { get; set; }
 }
 
-public class XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface = false) : JniPeerMembers (jniPeerTypeName, managedPeerType) {
-	public bool IsInterface { get; } = isInterface;
+public class XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : JniPeerMembers (jniPeerTypeName, managedPeerType) {
 }
 
 public static class JNINativeWrapper {

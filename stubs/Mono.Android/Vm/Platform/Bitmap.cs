@@ -12,9 +12,6 @@ public sealed class Bitmap (string? source, int width, int height, IEnumerable<s
 	public int Width => width;
 	public int Height => height;
 
-	[JavaMember ("getWidth.()I")] public int GetWidth () => width;
-	[JavaMember ("getHeight.()I")] public int GetHeight () => height;
-
 	/// <summary>A new bitmap from this one, at the new size, with the transform recorded.</summary>
 	public Bitmap Transformed (string transform, int newWidth, int newHeight) => new (source, newWidth, newHeight, [.. transforms, transform]);
 

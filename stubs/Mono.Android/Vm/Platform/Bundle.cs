@@ -9,16 +9,9 @@ public sealed class Bundle : JObject {
 	[JavaMember ("()V")]
 	public Bundle () { }
 
-	/// <summary>A copy of another bundle.</summary>
-	[JavaMember ("(Landroid/os/Bundle;)V")]
-	public Bundle (Bundle other) => PutAll (other);
-
 	/// <summary>Sets any Java value (the typed put methods of Java all land here).</summary>
 	[JavaMember ("putString.(Ljava/lang/String;Ljava/lang/String;)V")]
 	[JavaMember ("putInt.(Ljava/lang/String;I)V")]
-	[JavaMember ("putLong.(Ljava/lang/String;J)V")]
-	[JavaMember ("putBoolean.(Ljava/lang/String;Z)V")]
-	[JavaMember ("putBundle.(Ljava/lang/String;Landroid/os/Bundle;)V")]
 	[JavaMember ("putStringArrayList.(Ljava/lang/String;Ljava/util/ArrayList;)V")]
 	public void Put (string key, object? value)
 	{
@@ -48,61 +41,11 @@ public sealed class Bundle : JObject {
 	[JavaMember ("getString.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;")]
 	public string? GetString (string key, string? fallback) => Get (key) as string ?? fallback;
 
-	[JavaMember ("getInt.(Ljava/lang/String;)I")]
-	public int GetInt (string key) => Get (key, 0);
-
 	[JavaMember ("getInt.(Ljava/lang/String;I)I")]
 	public int GetInt (string key, int fallback) => Get (key, fallback);
 
-	[JavaMember ("getLong.(Ljava/lang/String;)J")]
-	public long GetLong (string key) => Get (key, 0L);
-
-	[JavaMember ("getLong.(Ljava/lang/String;J)J")]
-	public long GetLong (string key, long fallback) => Get (key, fallback);
-
-	[JavaMember ("getBoolean.(Ljava/lang/String;)Z")]
-	public bool GetBoolean (string key) => Get (key, false);
-
-	[JavaMember ("getBoolean.(Ljava/lang/String;Z)Z")]
-	public bool GetBoolean (string key, bool fallback) => Get (key, fallback);
-
-	[JavaMember ("getBundle.(Ljava/lang/String;)Landroid/os/Bundle;")]
-	public Bundle? GetBundle (string key) => Get (key) as Bundle;
-
 	[JavaMember ("getStringArrayList.(Ljava/lang/String;)Ljava/util/ArrayList;")]
 	public List<object?>? GetStringArrayList (string key) => Get (key) as List<object?>;
-
-	[JavaMember ("containsKey.(Ljava/lang/String;)Z")]
-	public bool ContainsKey (string key)
-	{
-		lock (values)
-			return values.ContainsKey (key);
-	}
-
-	[JavaMember ("remove.(Ljava/lang/String;)V")]
-	public void Remove (string key)
-	{
-		lock (values)
-			values.Remove (key);
-	}
-
-	[JavaMember ("size.()I")]
-	public int Size ()
-	{
-		lock (values)
-			return values.Count;
-	}
-
-	[JavaMember ("isEmpty.()Z")]
-	public bool IsEmpty () => Size () == 0;
-
-	/// <summary>The keys, as a java.util.Set.</summary>
-	[JavaMember ("keySet.()Ljava/util/Set;")]
-	public HashSet<object?> KeySet ()
-	{
-		lock (values)
-			return values.Keys.ToHashSet<object?> ();
-	}
 
 	/// <summary>A snapshot of the entries, in insertion order.</summary>
 	public KeyValuePair<string, object?>[] Entries {

@@ -45,13 +45,6 @@ public sealed class ThreadPoolExecutor : JObject {
 		lock (gate)
 			return shutdown;
 	}
-
-	[JavaMember ("isTerminated.()Z")]
-	public bool IsTerminated ()
-	{
-		lock (gate)
-			return shutdown && last.IsCompleted;
-	}
 }
 
 [JavaClass ("java/util/concurrent/Executors")]

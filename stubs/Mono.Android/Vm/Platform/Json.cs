@@ -41,10 +41,7 @@ public sealed class JSONObject : JObject {
 
 	/// <summary>Sets a value (a null value removes the name); returns this.</summary>
 	[JavaMember ("put.(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;")]
-	[JavaMember ("put.(Ljava/lang/String;I)Lorg/json/JSONObject;")]
 	[JavaMember ("put.(Ljava/lang/String;J)Lorg/json/JSONObject;")]
-	[JavaMember ("put.(Ljava/lang/String;D)Lorg/json/JSONObject;")]
-	[JavaMember ("put.(Ljava/lang/String;Z)Lorg/json/JSONObject;")]
 	public JSONObject Put (string name, object? value)
 	{
 		if (name == null)
@@ -55,9 +52,6 @@ public sealed class JSONObject : JObject {
 			values [name] = value;
 		return this;
 	}
-
-	[JavaMember ("remove.(Ljava/lang/String;)Ljava/lang/Object;")]
-	public object? Remove (string name) => values.Remove (name, out var old) ? old : null;
 
 	[JavaMember ("opt.(Ljava/lang/String;)Ljava/lang/Object;")]
 	public object? Opt (string name) => values.GetValueOrDefault (name);
@@ -74,32 +68,14 @@ public sealed class JSONObject : JObject {
 	[JavaMember ("optString.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;")]
 	public string OptString (string name, string fallback) => Json.ToText (Opt (name)) ?? fallback;
 
-	[JavaMember ("getInt.(Ljava/lang/String;)I")]
-	public int GetInt (string name) => Json.ToDouble (Get (name)) is { } d ? (int) d : throw Json.Mismatch (name, Get (name), "int");
-
 	[JavaMember ("optInt.(Ljava/lang/String;)I")]
 	public int OptInt (string name) => OptInt (name, 0);
 
 	[JavaMember ("optInt.(Ljava/lang/String;I)I")]
 	public int OptInt (string name, int fallback) => Json.ToDouble (Opt (name)) is { } d ? (int) d : fallback;
 
-	[JavaMember ("getLong.(Ljava/lang/String;)J")]
-	public long GetLong (string name) => Json.ToLong (Get (name)) ?? throw Json.Mismatch (name, Get (name), "long");
-
-	[JavaMember ("optLong.(Ljava/lang/String;)J")]
-	public long OptLong (string name) => OptLong (name, 0);
-
 	[JavaMember ("optLong.(Ljava/lang/String;J)J")]
 	public long OptLong (string name, long fallback) => Json.ToLong (Opt (name)) ?? fallback;
-
-	[JavaMember ("getDouble.(Ljava/lang/String;)D")]
-	public double GetDouble (string name) => Json.ToDouble (Get (name)) ?? throw Json.Mismatch (name, Get (name), "double");
-
-	[JavaMember ("optDouble.(Ljava/lang/String;)D")]
-	public double OptDouble (string name) => Json.ToDouble (Opt (name)) ?? double.NaN;
-
-	[JavaMember ("getBoolean.(Ljava/lang/String;)Z")]
-	public bool GetBoolean (string name) => Json.ToBoolean (Get (name)) ?? throw Json.Mismatch (name, Get (name), "boolean");
 
 	[JavaMember ("optBoolean.(Ljava/lang/String;)Z")]
 	public bool OptBoolean (string name) => OptBoolean (name, false);
@@ -107,21 +83,11 @@ public sealed class JSONObject : JObject {
 	[JavaMember ("optBoolean.(Ljava/lang/String;Z)Z")]
 	public bool OptBoolean (string name, bool fallback) => Json.ToBoolean (Opt (name)) ?? fallback;
 
-	[JavaMember ("getJSONObject.(Ljava/lang/String;)Lorg/json/JSONObject;")]
-	public JSONObject GetJSONObject (string name) => Get (name) as JSONObject ?? throw Json.Mismatch (name, Get (name), "JSONObject");
-
 	[JavaMember ("optJSONObject.(Ljava/lang/String;)Lorg/json/JSONObject;")]
 	public JSONObject? OptJSONObject (string name) => Opt (name) as JSONObject;
 
-	[JavaMember ("getJSONArray.(Ljava/lang/String;)Lorg/json/JSONArray;")]
-	public JSONArray GetJSONArray (string name) => Get (name) as JSONArray ?? throw Json.Mismatch (name, Get (name), "JSONArray");
-
 	[JavaMember ("optJSONArray.(Ljava/lang/String;)Lorg/json/JSONArray;")]
 	public JSONArray? OptJSONArray (string name) => Opt (name) as JSONArray;
-
-	/// <summary>The names, as a JSONArray; null when there are none (as Java's names ()).</summary>
-	[JavaMember ("names.()Lorg/json/JSONArray;")]
-	public JSONArray? Names () => values.Count == 0 ? null : new JSONArray (values.Keys);
 
 	/// <summary>Compact JSON text.</summary>
 	public override string ToString ()
@@ -147,9 +113,6 @@ public sealed class JSONObject : JObject {
 public sealed class JSONArray : JObject {
 	readonly List<object?> values = new ();
 
-	[JavaMember ("()V")]
-	public JSONArray () { }
-
 	/// <summary>An array of the given values.</summary>
 	public JSONArray (IEnumerable<object?> items) => values.AddRange (items);
 
@@ -167,21 +130,6 @@ public sealed class JSONArray : JObject {
 	[JavaMember ("length.()I")]
 	public int Length () => values.Count;
 
-	/// <summary>Appends a value; returns this.</summary>
-	[JavaMember ("put.(Ljava/lang/Object;)Lorg/json/JSONArray;")]
-	[JavaMember ("put.(I)Lorg/json/JSONArray;")]
-	[JavaMember ("put.(J)Lorg/json/JSONArray;")]
-	[JavaMember ("put.(D)Lorg/json/JSONArray;")]
-	[JavaMember ("put.(Z)Lorg/json/JSONArray;")]
-	public JSONArray Put (object? value)
-	{
-		values.Add (value);
-		return this;
-	}
-
-	[JavaMember ("opt.(I)Ljava/lang/Object;")]
-	public object? Opt (int index) => index >= 0 && index < values.Count ? values [index] : null;
-
 	[JavaMember ("get.(I)Ljava/lang/Object;")]
 	public object Get (int index)
 	{
@@ -190,42 +138,8 @@ public sealed class JSONArray : JObject {
 		return values [index] ?? throw Json.Error ("Value at " + index + " is null.");
 	}
 
-	[JavaMember ("getString.(I)Ljava/lang/String;")]
-	public string GetString (int index) => Json.ToText (Get (index)) ?? throw Json.Mismatch (index, Get (index), "String");
-
-	[JavaMember ("optString.(I)Ljava/lang/String;")]
-	public string OptString (int index) => Json.ToText (Opt (index)) ?? "";
-
-	[JavaMember ("getInt.(I)I")]
-	public int GetInt (int index) => Json.ToDouble (Get (index)) is { } d ? (int) d : throw Json.Mismatch (index, Get (index), "int");
-
-	[JavaMember ("getLong.(I)J")]
-	public long GetLong (int index) => Json.ToLong (Get (index)) ?? throw Json.Mismatch (index, Get (index), "long");
-
-	[JavaMember ("getDouble.(I)D")]
-	public double GetDouble (int index) => Json.ToDouble (Get (index)) ?? throw Json.Mismatch (index, Get (index), "double");
-
-	[JavaMember ("getBoolean.(I)Z")]
-	public bool GetBoolean (int index) => Json.ToBoolean (Get (index)) ?? throw Json.Mismatch (index, Get (index), "boolean");
-
 	[JavaMember ("getJSONObject.(I)Lorg/json/JSONObject;")]
 	public JSONObject GetJSONObject (int index) => Get (index) as JSONObject ?? throw Json.Mismatch (index, Get (index), "JSONObject");
-
-	[JavaMember ("optJSONObject.(I)Lorg/json/JSONObject;")]
-	public JSONObject? OptJSONObject (int index) => Opt (index) as JSONObject;
-
-	[JavaMember ("getJSONArray.(I)Lorg/json/JSONArray;")]
-	public JSONArray GetJSONArray (int index) => Get (index) as JSONArray ?? throw Json.Mismatch (index, Get (index), "JSONArray");
-
-	[JavaMember ("remove.(I)Ljava/lang/Object;")]
-	public object? Remove (int index)
-	{
-		if (index < 0 || index >= values.Count)
-			return null;
-		var old = values [index];
-		values.RemoveAt (index);
-		return old;
-	}
 
 	/// <summary>Compact JSON text.</summary>
 	public override string ToString ()

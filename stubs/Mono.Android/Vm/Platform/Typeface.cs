@@ -14,8 +14,5 @@ public sealed class Typeface : JObject {
 	public static Typeface Create (string? familyName, int style) =>
 		style is >= 0 and <= 3 ? new (familyName, style) : throw new JavaException ("java/lang/IllegalArgumentException", "style " + style);
 
-	[JavaMember ("getStyle.()I")]
-	public int GetStyle () => Style;
-
 	public override string ToString () => "Typeface{" + (Family ?? "default") + ", " + new[] { "normal", "bold", "italic", "bold_italic" } [Style] + "}";
 }

@@ -1,5 +1,5 @@
-// Stand-in for android.net.Uri: parsed leniently (never throws) into scheme, authority, path, query
-// and fragment by the generic URI pattern of RFC 3986; an opaque URI ("mailto:x") has no path.
+// Stand-in for android.net.Uri: parsed leniently (never throws) into scheme, authority and path by
+// the generic URI pattern of RFC 3986; an opaque URI ("mailto:x") has no path.
 using System.Text.RegularExpressions;
 
 namespace JavaVm.Platform;
@@ -16,8 +16,6 @@ public sealed partial class Uri : JObject {
 		Authority = m.Groups [4].Success ? m.Groups [4].Value : null;
 		var opaque = Scheme != null && Authority == null && !m.Groups [5].Value.StartsWith ('/');
 		Path = opaque ? null : m.Groups [5].Value;
-		Query = m.Groups [7].Success ? m.Groups [7].Value : null;
-		Fragment = m.Groups [9].Success ? m.Groups [9].Value : null;
 	}
 
 	[GeneratedRegex ("^(([^:/?#]+):)?(//([^/?#]*))?([^?#]*)(\\?([^#]*))?(#(.*))?$", RegexOptions.Singleline)]
@@ -30,23 +28,6 @@ public sealed partial class Uri : JObject {
 	public string? Scheme { get; }
 	public string? Authority { get; }
 	public string? Path { get; }
-	public string? Query { get; }
-	public string? Fragment { get; }
-
-	/// <summary>The host: the authority without user info and port.</summary>
-	public string? Host => Authority == null ? null : Regex.Replace (Authority, "^.*@|:\\d*$", "");
-
-	[JavaMember ("getScheme.()Ljava/lang/String;")]
-	public string? GetScheme () => Scheme;
-
-	[JavaMember ("getHost.()Ljava/lang/String;")]
-	public string? GetHost () => Host;
-
-	[JavaMember ("getPath.()Ljava/lang/String;")]
-	public string? GetPath () => Path;
-
-	[JavaMember ("getQuery.()Ljava/lang/String;")]
-	public string? GetQuery () => Query;
 
 	public override string ToString () => text;
 
