@@ -158,8 +158,9 @@ public static class Jvm {
 	static void Scan ()
 	{
 		lock (gate) {
-			foreach (var name in ClassPath)
-				try { Assembly.Load (name); } catch (IOException) { }
+			if (managed == null)
+				foreach (var name in ClassPath)
+					try { Assembly.Load (name); } catch (IOException) { }
 			var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
 			if (managed != null && assemblies.Length == scannedAssemblies)
 				return;
