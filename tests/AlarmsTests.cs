@@ -17,14 +17,20 @@ public class AlarmsTests {
 		public void HandleAlarm (AlarmType? alarm) => Heard.Add (alarm?.ToString ());
 	}
 
-	// A caller's component that leaves alarm type c unhandled and counts the updates Java asks of it.
+	// A caller's component that leaves alarm type c unhandled and counts the updates and cancels Java asks of it.
 	sealed class PickyAlarms (StorageAdapter storage) : AlarmComponent (Android.App.Application.Context, storage, Behaviors ()) {
 		public int Updates { get; private set; }
+		public int Cancels { get; private set; }
 		public override bool IsHandled (AlarmType? type) => type != AlarmType.ValueC && base.IsHandled (type);
 		public override void UpdateAlarms (params AlarmType[]? types)
 		{
 			Updates++;
 			base.UpdateAlarms (types);
+		}
+		public override void CancelAlarms (params AlarmType[]? types)
+		{
+			Cancels++;
+			base.CancelAlarms (types);
 		}
 	}
 
@@ -100,13 +106,14 @@ public class AlarmsTests {
 	}
 
 	[Fact]
-	public void JavaCallsACallersOverridesOfIsHandledAndUpdateAlarms ()
+	public void JavaCallsACallersOverridesOfIsHandledUpdateAndCancelAlarms ()
 	{
 		Host.SetClock (Start);
 		var alarms = new PickyAlarms (Storage ());
 		alarms.UpdateAlarms (AlarmType.ValueBb, AlarmType.ValueC);
 		alarms.ReplaceAlarms (AlarmType.ValueBb, AlarmType.ValueC);
-		Assert.Equal (2, alarms.Updates);
+		alarms.RemoveAlarms (AlarmType.ValueD);
+		Assert.Equal ((2, 2), (alarms.Updates, alarms.Cancels));
 
 		Host.SetClock (Start + 10 * 60_000);
 		var listener = new Listener ();

@@ -19,6 +19,13 @@ public class ExecutorTests {
 		}
 	}
 
+	// An app's own executor: it runs work at once, and Java shuts it down.
+	sealed class OwnExecutor : Java.Lang.Object, IExecutorService {
+		public bool IsShutdown { get; private set; }
+		public void Execute (Java.Lang.IRunnable? command) => command!.Run ();
+		public void Shutdown () => IsShutdown = true;
+	}
+
 	static void RunsWork (IExecutorService executor)
 	{
 		var work = new Work ();
@@ -59,5 +66,11 @@ public class ExecutorTests {
 		Assert.True (host.GetWorkerExecutor ()!.IsShutdown);
 		Assert.True (host.GetSendExecutor ()!.IsShutdown);
 		Assert.False (worker.IsShutdown);
+
+		var (ownWorker, ownSend) = (new OwnExecutor (), new OwnExecutor ());
+		var own = new ExecutorHost (ownWorker, ownSend);
+		RunsWork (own.GetWorkerExecutor ()!);
+		own.Terminate ();
+		Assert.True (ownWorker.IsShutdown && ownSend.IsShutdown);
 	}
 }

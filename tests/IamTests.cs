@@ -124,6 +124,8 @@ public class IamTests {
 		manager.ShowMessage ("fill");
 		var fill = Assert.IsType<IamFullImageFillActivity> (Resumed ());
 		Assert.Equal (["title", "go"], fill.DataMap!.Keys.Cast<string> ());
+		Assert.IsType<InAppMessage.Button> (fill.DataMap ["go"]);
+		Assert.Equal ([typeof (string), typeof (InAppMessage.Button)], fill.DataMap.Values.Cast<object> ().Select (v => v.GetType ()));
 		Assert.Same (WindowInsetsCompat.Consumed, fill.OnApplyWindowInsets (fill.GetViewAt (0), WindowInsetsCompat.Consumed));
 		fill.DataMap.Remove ("title");
 		fill.RefreshLayout ();
@@ -151,5 +153,6 @@ public class IamTests {
 		store.StoreValue ("y", 2);
 		store.StoreValue ("x", 3);
 		Assert.Equal (["y", "x"], store.GetKeys (null)!);
+		Assert.Throws<Java.Lang.NullPointerException> (() => store.SendInAppMessage (null));
 	}
 }

@@ -122,5 +122,6 @@ public class InboxTests {
 		var json = InboxMessageMediaJson.ToJson (InboxMessageMediaJson.FromJson (new JSONObject ("""{"url":"https://example.com/a.png"}""")));
 		Assert.Equal (1, json.Length ());
 		Assert.False (json.Has ("altText"));
+		Assert.Throws<Java.Lang.NullPointerException> (() => InboxMessageMediaJson.ToJson (null!));
 	}
 }

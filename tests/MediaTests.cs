@@ -16,7 +16,7 @@ public class MediaTests {
 
 	static string WriteFile (byte[] bytes)
 	{
-		var path = System.IO.Path.Combine (System.IO.Path.GetTempPath (), Guid.NewGuid () + ".png");
+		var path = System.IO.Path.Combine (System.IO.Path.GetTempPath (), Guid.NewGuid () + " image.png");
 		File.WriteAllBytes (path, bytes);
 		return path;
 	}
@@ -64,7 +64,7 @@ public class MediaTests {
 	{
 		var path = WriteFile (Png (40, 30));
 		var (view, callback) = (NewView (), new Callback ());
-		var loader = Load (Loader (), "file://" + path).Resize (20f, 16f, 1).Crop (10, 20).Reverse ().Snapshot ();
+		var loader = Load (Loader (), "file://" + path.Replace (" ", "%20")).Resize (20f, 16f, 1).Crop (10, 20).Reverse ().Snapshot ();
 		var copy = loader.Duplicate ().Crop (5, 4);
 		loader.RenderWithCallback (view, callback);
 

@@ -19,8 +19,8 @@ public class MessagesTests {
 
 	class Heard : Java.Lang.Object, IRegionMessageManagerGeofenceMessageResponseListener, IRegionMessageManagerProximityMessageResponseListener, IRegionMessageManagerRegionTransitionEventListener {
 		public List<string> Events { get; } = new ();
-		public void OnGeofenceMessageResponse (GeofenceMessageResponse response) => Events.Add ("geofence " + Radius (response));
-		public void OnProximityMessageResponse (ProximityMessageResponse response) => Events.Add ("proximity " + Radius (response));
+		public void OnGeofenceMessageResponse (GeofenceMessageResponse response) => Events.Add ($"geofence {response.RefreshCenter} {response.RefreshRadius}");
+		public void OnProximityMessageResponse (ProximityMessageResponse response) => Events.Add ($"proximity {response.RefreshCenter} {response.RefreshRadius}");
 		public void OnTransitionEvent (int transitionType, Region region) => Events.Add ($"transition {transitionType} {Id (region)}");
 	}
 
@@ -33,10 +33,8 @@ public class MessagesTests {
 		public void A (IMessageResponse result) => Response = result;
 	}
 
-	// Regions and responses have no bound getters: a region's id is read from Java's toString (), a response's
-	// refresh radius through the MessageResponse interface that both kinds implement.
+	// Regions have no bound getters: a region's id is read from Java's toString ().
 	static string Id (Region region) => region.ToString ()!.Split ("id=") [1].Split (',') [0];
-	static int Radius (Java.Lang.Object response) => Java.Lang.Object.GetObject<IMessageResponse> (response.Handle, JniHandleOwnership.DoNotTransfer)!.RefreshRadius;
 
 	static T Get<T> (IntPtr handle) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef)!;
 
@@ -48,6 +46,7 @@ public class MessagesTests {
 		var region = RegionHelper.CreateRegion (new LatLon (52.37, 4.89), 250);
 		Assert.Equal ("Region(id=null, center=LatLon(latitude=52.37, longitude=4.89), radius=250, messages=0, inside=false)", region.ToString ());
 		Assert.False (RegionHelper.IsInside (region));
+		Assert.Throws<Java.Lang.NullPointerException> (() => RegionHelper.IsInside (null));
 		RegionHelper.SetInside (region, true);
 		Assert.True (RegionHelper.IsInside (region));
 
@@ -80,7 +79,8 @@ public class MessagesTests {
 		Assert.True (RegionHelper.IsInside (fence));
 		Host.RegionTransition (manager.Handle, 2, fence.Handle);
 		Assert.False (RegionHelper.IsInside (fence));
-		Assert.Equal (["geofence 5000", "proximity 800", "transition 1 fence", "transition 2 fence"], heard.Events);
+		const string Centre = "LatLon(latitude=52.37, longitude=4.89)";
+		Assert.Equal ([$"geofence {Centre} 5000", $"proximity {Centre} 800", "transition 1 fence", "transition 2 fence"], heard.Events);
 
 		manager.UnregisterGeofenceMessageResponseListener (heard);
 		manager.UnregisterProximityMessageResponseListener (heard);

@@ -97,5 +97,6 @@ public class RegistrationTests {
 		Assert.Equal ("{\"id\":0,\"attributes\":{},\"tags\":[]}", RegistrationBridge.ToJson (registration).ToString ());
 		var store = Java.Lang.Object.GetObject<IRegistrationStore> (Host.RegistrationStore (), JniHandleOwnership.TransferLocalRef)!;
 		Assert.Equal (0, store.B (registration, null));
+		Assert.Throws<Java.Lang.NullPointerException> (() => RegistrationBridge.GetId (null!));
 	}
 }

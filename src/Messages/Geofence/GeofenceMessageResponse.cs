@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Salesforce.Marketingcloud.Messages.Geofence {
 	[global::Android.Runtime.Register ("com/salesforce/marketingcloud/messages/geofence/GeofenceMessageResponse", DoNotGenerateAcw=true)]
-	public partial class GeofenceMessageResponse : global::Java.Lang.Object {
+	public partial class GeofenceMessageResponse : global::Java.Lang.Object, global::Com.Salesforce.Marketingcloud.Messages.IMessageResponse {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/messages/geofence/GeofenceMessageResponse", typeof (GeofenceMessageResponse));
 
 		internal static IntPtr class_ref {
@@ -30,5 +30,31 @@ namespace Com.Salesforce.Marketingcloud.Messages.Geofence {
 		}
 
 		protected GeofenceMessageResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe global::Com.Salesforce.Marketingcloud.Location.LatLon RefreshCenter {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.messages.geofence']/class[@name='GeofenceMessageResponse']/method[@name='getRefreshCenter' and count(parameter)=0]"
+			[Register ("getRefreshCenter", "()Lcom/salesforce/marketingcloud/location/LatLon;", "")]
+			get {
+				const string __id = "getRefreshCenter.()Lcom/salesforce/marketingcloud/location/LatLon;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Location.LatLon> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+		public unsafe int RefreshRadius {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.messages.geofence']/class[@name='GeofenceMessageResponse']/method[@name='getRefreshRadius' and count(parameter)=0]"
+			[Register ("getRefreshRadius", "()I", "")]
+			get {
+				const string __id = "getRefreshRadius.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
 	}
 }

@@ -13,6 +13,7 @@ namespace JavaLibrary.Alarms;
 public class AlarmComponent : ComponentBase {
 	const string IsHandledSig = "c.(Lcom/salesforce/marketingcloud/alarms/a$b;)Z";
 	const string UpdateSig = "b.([Lcom/salesforce/marketingcloud/alarms/a$b;)V";
+	const string CancelSig = "c.([Lcom/salesforce/marketingcloud/alarms/a$b;)V";
 	const string WakeForAlarmKey = "com.salesforce.marketingcloud.WAKE_FOR_ALARM";
 
 	readonly StorageAdapter storage;
@@ -70,7 +71,7 @@ public class AlarmComponent : ComponentBase {
 	}
 
 	/// <summary>c (types): disarms them; their records stay in the storage.</summary>
-	[JavaMember ("c.([Lcom/salesforce/marketingcloud/alarms/a$b;)V")]
+	[JavaMember (CancelSig)]
 	public void CancelAlarms (AlarmType[] types)
 	{
 		lock (armed)
@@ -78,20 +79,20 @@ public class AlarmComponent : ComponentBase {
 				armed.Remove (type);
 	}
 
-	/// <summary>d (types): disarms them and drops their records.</summary>
+	/// <summary>d (types): disarms them (through Jvm.Call, so an override is reached) and drops their records.</summary>
 	[JavaMember ("d.([Lcom/salesforce/marketingcloud/alarms/a$b;)V")]
 	public void RemoveAlarms (AlarmType[] types)
 	{
-		CancelAlarms (types);
+		Jvm.Call (this, CancelSig, [types]);
 		foreach (var type in types)
 			storage.SetDueTime (type, null);
 	}
 
-	/// <summary>e (types): sets them afresh: disarms them, then updates them (through Jvm.Call, so an override is reached).</summary>
+	/// <summary>e (types): sets them afresh: disarms them, then updates them (both through Jvm.Call, so an override is reached).</summary>
 	[JavaMember ("e.([Lcom/salesforce/marketingcloud/alarms/a$b;)V")]
 	public void ReplaceAlarms (AlarmType[] types)
 	{
-		CancelAlarms (types);
+		Jvm.Call (this, CancelSig, [types]);
 		Jvm.Call (this, UpdateSig, [types]);
 	}
 

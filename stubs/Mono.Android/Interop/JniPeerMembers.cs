@@ -47,14 +47,19 @@ public class JniPeerMembers {
 	public JniInstanceFields InstanceFields { get; }
 	public JniStaticFields StaticFields { get; }
 
-	/// <summary>Runs a call into Java: a Java throwable surfaces as its managed Java.Lang.Throwable.</summary>
+	/// <summary>Runs a call into Java: a Java throwable surfaces as its managed Java.Lang.Throwable, a null
+	/// dereferenced in Java as its NullPointerException.</summary>
 	internal static T Run<T> (Func<T> call)
 	{
 		try {
 			return call ();
 		} catch (JavaException e) {
-			throw (Exception) Jvm.GetPeer (Jvm.ToHandle (e), typeof (Java.Lang.Throwable))!;
+			throw Managed (e);
+		} catch (Exception e) when (e is NullReferenceException or ArgumentNullException) {
+			throw Managed (new JavaException ("java/lang/NullPointerException", null));
 		}
+
+		static Exception Managed (JavaException e) => (Exception) Jvm.GetPeer (Jvm.ToHandle (e), typeof (Java.Lang.Throwable))!;
 	}
 
 	internal static JniObjectReference Ref (object? value) => new (Jvm.ToHandle (value));

@@ -103,6 +103,11 @@ namespace Java.Lang {
 		public IllegalStateException (string? message) : base (message) { }
 	}
 
+	[Register ("java/lang/NullPointerException", DoNotGenerateAcw = true)]
+	public class NullPointerException : RuntimeException {
+		public NullPointerException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
 	public class Error : Throwable {
 		public Error (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

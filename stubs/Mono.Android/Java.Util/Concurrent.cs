@@ -13,6 +13,9 @@ namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/ExecutorService", "", "Java.Util.Concurrent.IExecutorServiceInvoker")]
 	public interface IExecutorService : IExecutor {
 		bool IsShutdown { get; }
+
+		[Register ("shutdown", "()V", "GetShutdownHandler:Java.Util.Concurrent.IExecutorServiceInvoker, Mono.Android")]
+		void Shutdown ();
 	}
 
 	[Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
@@ -29,6 +32,14 @@ namespace Java.Util.Concurrent {
 		}
 
 		public unsafe bool IsShutdown => _members.InstanceMethods.InvokeAbstractBooleanMethod ("isShutdown.()Z", this, null);
+
+		static Delegate? cb_shutdown;
+		static Delegate GetShutdownHandler () => cb_shutdown ??= JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr> (n_Shutdown));
+
+		static void n_Shutdown (IntPtr jnienv, IntPtr native__this) =>
+			GetObject<IExecutorService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Shutdown ();
+
+		public unsafe void Shutdown () => _members.InstanceMethods.InvokeAbstractVoidMethod ("shutdown.()V", this, null);
 	}
 
 	[Register ("java/util/concurrent/Executors", DoNotGenerateAcw = true)]

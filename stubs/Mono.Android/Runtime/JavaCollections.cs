@@ -84,9 +84,12 @@ namespace Android.Runtime {
 			return Jvm.ToHandle (map);
 		}
 
-		public object? this [object key] { get => Java [Jvm.ToJava (key)!]; set => Java [Jvm.ToJava (key)!] = Jvm.ToJava (value); }
+		// A Java value as Mono.Android hands it out untyped: a string or primitive as itself, else its peer.
+		static object? Managed (object? value) => value is null or string or ValueType ? value : Jvm.ToManaged (value, typeof (Java.Lang.Object));
+
+		public object? this [object key] { get => Managed (Java [Jvm.ToJava (key)!]); set => Java [Jvm.ToJava (key)!] = Jvm.ToJava (value); }
 		public ICollection Keys => Java.Keys;
-		public ICollection Values => Java.Values;
+		public ICollection Values => Java.Values.Cast<object?> ().Select (Managed).ToList ();
 		public bool IsReadOnly => false;
 		public bool IsFixedSize => false;
 		public int Count => Java.Count;
@@ -95,8 +98,9 @@ namespace Android.Runtime {
 		public void Add (object key, object? value) => Java.Add (Jvm.ToJava (key)!, Jvm.ToJava (value));
 		public void Clear () => Java.Clear ();
 		public bool Contains (object key) => Java.Contains (Jvm.ToJava (key)!);
-		public void CopyTo (Array array, int index) => Java.CopyTo (array, index);
-		public IDictionaryEnumerator GetEnumerator () => Java.GetEnumerator ();
+		public void CopyTo (Array array, int index) { foreach (DictionaryEntry e in this) array.SetValue (e, index++); }
+		public IDictionaryEnumerator GetEnumerator () =>
+			Java.Keys.Cast<object> ().ToDictionary (k => k, k => Managed (Java [k])).GetEnumerator ();
 		public void Remove (object key) => Java.Remove (Jvm.ToJava (key)!);
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}

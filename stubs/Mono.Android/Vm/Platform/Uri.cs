@@ -1,5 +1,5 @@
 // Stand-in for android.net.Uri: parsed leniently (never throws) into scheme, authority and path by
-// the generic URI pattern of RFC 3986; an opaque URI ("mailto:x") has no path.
+// the generic URI pattern of RFC 3986; an opaque URI ("mailto:x") has no path, and a path is decoded.
 using System.Text.RegularExpressions;
 
 namespace JavaVm.Platform;
@@ -15,7 +15,7 @@ public sealed partial class Uri : JObject {
 		Scheme = m.Groups [2].Success ? m.Groups [2].Value : null;
 		Authority = m.Groups [4].Success ? m.Groups [4].Value : null;
 		var opaque = Scheme != null && Authority == null && !m.Groups [5].Value.StartsWith ('/');
-		Path = opaque ? null : m.Groups [5].Value;
+		Path = opaque ? null : System.Uri.UnescapeDataString (m.Groups [5].Value);
 	}
 
 	[GeneratedRegex ("^(([^:/?#]+):)?(//([^/?#]*))?([^?#]*)(\\?([^#]*))?(#(.*))?$", RegexOptions.Singleline)]
