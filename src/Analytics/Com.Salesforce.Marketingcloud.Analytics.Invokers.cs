@@ -228,16 +228,19 @@ namespace Com.Salesforce.Marketingcloud.Analytics {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JavaList<string>.ToLocalJniHandle (p2);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (native_p2);
-			JNIEnv.CallVoidMethod (base.Handle, id_a_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_, __args);
-			// These deletes are what keep repeated calls from filling the JNI local reference
-			// table.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (base.Handle, id_a_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_, __args);
+			} finally {
+				// These deletes are what keep repeated calls from filling the JNI local reference
+				// table.
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate cb_b_Lcom_salesforce_marketingcloud_messages_iam_InAppMessage_;

@@ -109,11 +109,14 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_addTag_Ljava_lang_String_ == IntPtr.Zero)
 				id_addTag_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addTag", "(Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_addTag_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_addTag_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetAddTags_Ljava_lang_Iterable_Handler ()
@@ -163,14 +166,17 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_addTags_arrayLjava_lang_String_ == IntPtr.Zero)
 				id_addTags_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addTags", "([Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_addTags_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_addTags_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate GetClearAttribute_Ljava_lang_String_Handler ()
@@ -193,11 +199,14 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_clearAttribute_Ljava_lang_String_ == IntPtr.Zero)
 				id_clearAttribute_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearAttribute", "(Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_clearAttribute_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_clearAttribute_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetClearAttributes_Ljava_lang_Iterable_Handler ()
@@ -247,14 +256,17 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_clearAttributes_arrayLjava_lang_String_ == IntPtr.Zero)
 				id_clearAttributes_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearAttributes", "([Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_clearAttributes_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_clearAttributes_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate GetClearTagsHandler ()
@@ -321,11 +333,14 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_removeTag_Ljava_lang_String_ == IntPtr.Zero)
 				id_removeTag_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removeTag", "(Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_removeTag_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_removeTag_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetRemoveTags_Ljava_lang_Iterable_Handler ()
@@ -375,14 +390,17 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_removeTags_arrayLjava_lang_String_ == IntPtr.Zero)
 				id_removeTags_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removeTags", "([Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_removeTags_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_removeTags_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate GetSetAttribute_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -407,13 +425,16 @@ namespace Com.Salesforce.Marketingcloud.Registration
 				id_setAttribute_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAttribute", "(Ljava/lang/String;Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_setAttribute_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_setAttribute_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetSetContactKey_Ljava_lang_String_Handler ()
@@ -436,11 +457,14 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_setContactKey_Ljava_lang_String_ == IntPtr.Zero)
 				id_setContactKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setContactKey", "(Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_setContactKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_setContactKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetSetSignedString_Ljava_lang_String_Handler ()
@@ -463,11 +487,14 @@ namespace Com.Salesforce.Marketingcloud.Registration
 			if (id_setSignedString_Ljava_lang_String_ == IntPtr.Zero)
 				id_setSignedString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSignedString", "(Ljava/lang/String;)Lcom/salesforce/marketingcloud/registration/RegistrationManager$Editor;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_setSignedString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Registration.IRegistrationManagerEditor> (JNIEnv.CallObjectMethod (Handle, id_setSignedString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/registration/RegistrationManager$Editor", typeof (IRegistrationManagerEditorInvoker));

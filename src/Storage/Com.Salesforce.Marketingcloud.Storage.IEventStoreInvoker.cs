@@ -181,11 +181,14 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			// wrapped with TransferLocalRef before native_p0 is deleted, so the delete does not
 			// touch the returned object.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::Com.Salesforce.Marketingcloud.Events.EventItem? __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Events.EventItem> (JNIEnv.CallObjectMethod (Handle, id_b_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::Com.Salesforce.Marketingcloud.Events.EventItem? __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Events.EventItem> (JNIEnv.CallObjectMethod (Handle, id_b_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetB_Ljava_util_Collection_Handler ()
@@ -212,11 +215,14 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			// Turns p0 into a Java collection handle held as a local reference. It is deleted once
 			// the count comes back.
 			IntPtr native_p0 = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			int __ret = JNIEnv.CallIntMethod (Handle, id_b_Ljava_util_Collection_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				int __ret = JNIEnv.CallIntMethod (Handle, id_b_Ljava_util_Collection_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetCHandler ()
@@ -260,13 +266,16 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			if (id_c_Ljava_lang_String_ == IntPtr.Zero)
 				id_c_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "c", "(Ljava/lang/String;)Ljava/util/List;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			// FromJniHandle with TransferLocalRef takes ownership of the returned list reference.
-			// native_p0 is freed only after that.
-			global::System.Collections.Generic.IList<global::Com.Salesforce.Marketingcloud.Events.EventItem>? __ret = global::Android.Runtime.JavaList<global::Com.Salesforce.Marketingcloud.Events.EventItem>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_c_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				// FromJniHandle with TransferLocalRef takes ownership of the returned list reference.
+				// native_p0 is freed only after that.
+				global::System.Collections.Generic.IList<global::Com.Salesforce.Marketingcloud.Events.EventItem>? __ret = global::Android.Runtime.JavaList<global::Com.Salesforce.Marketingcloud.Events.EventItem>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_c_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetNHandler ()

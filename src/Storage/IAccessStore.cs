@@ -171,14 +171,17 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			// This string is a local reference created here for the call. It is released once the
 			// call returns.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			// TransferLocalRef hands the returned local reference to the wrapper, so it needs no
-			// separate delete. A null Java result gives null.
-			global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage> (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_lang_String_Lcom_salesforce_marketingcloud_util_c_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				// TransferLocalRef hands the returned local reference to the wrapper, so it needs no
+				// separate delete. A null Java result gives null.
+				global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage> (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_lang_String_Lcom_salesforce_marketingcloud_util_c_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_a_Ljava_util_Collection_;
@@ -208,11 +211,14 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			// The managed collection is turned into a Java collection reference for the call. That
 			// reference is freed right after.
 			IntPtr native_p0 = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			int __ret = JNIEnv.CallIntMethod (Handle, id_a_Ljava_util_Collection_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				int __ret = JNIEnv.CallIntMethod (Handle, id_a_Ljava_util_Collection_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_a_Ljava_util_Collection_Lcom_salesforce_marketingcloud_util_c_;
@@ -240,12 +246,15 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			if (id_a_Ljava_util_Collection_Lcom_salesforce_marketingcloud_util_c_ == IntPtr.Zero)
 				id_a_Ljava_util_Collection_Lcom_salesforce_marketingcloud_util_c_ = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/util/Collection;Lcom/salesforce/marketingcloud/util/c;)Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;");
 			IntPtr native_p0 = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage> (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_util_Collection_Lcom_salesforce_marketingcloud_util_c_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage? __ret = global::Java.Lang.Object.GetObject<global::Com.Salesforce.Marketingcloud.Messages.Iam.InAppMessage> (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_util_Collection_Lcom_salesforce_marketingcloud_util_c_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_b_Lcom_salesforce_marketingcloud_util_c_;
@@ -304,12 +313,15 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			// The same rule as GetMessage applies: the string's local reference is freed after the
 			// call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			// The int goes through unchanged as a Java int.
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_b_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				// The int goes through unchanged as a Java int.
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_b_Ljava_lang_String_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_c_Lcom_salesforce_marketingcloud_util_c_;

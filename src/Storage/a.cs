@@ -259,16 +259,19 @@ namespace Com.Salesforce.Marketingcloud.Storage
 			// caller's array. The copy-back and the release of the local reference happen only
 			// when p0 is non-null.
 			IntPtr native_p0 = JNIEnv.NewArray (p0!);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			int __ret = JNIEnv.CallIntMethod (Handle, id_a_arrayLjava_lang_String_, __args);
-			if (p0 != null) {
-				// The copy-back must come before DeleteLocalRef, because it reads through
-				// native_p0.
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				int __ret = JNIEnv.CallIntMethod (Handle, id_a_arrayLjava_lang_String_, __args);
+				return __ret;
+			} finally {
+				if (p0 != null) {
+					// The copy-back must come before DeleteLocalRef, because it reads through
+					// native_p0.
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
-			return __ret;
 		}
 
 		IntPtr id_a_arrayLjava_lang_String_;
