@@ -416,20 +416,20 @@ namespace Com.Salesforce.Marketingcloud.Alarms {
 		}
 
 		/// <java-name>com/salesforce/marketingcloud/alarms/b$b</java-name>
-		[Register ("com/salesforce/marketingcloud/alarms/b$b", "", "Com.Salesforce.Marketingcloud.Alarms.AlarmComponent/IBInvoker")]
+		[Register ("com/salesforce/marketingcloud/alarms/b$b", "", "Com.Salesforce.Marketingcloud.Alarms.AlarmComponent/IAlarmListenerInvoker")]
 		public interface IAlarmListener : IJavaObject, IJavaPeerable {
 			/// <summary>
 			/// The handler string names both the getter and the invoker type in this assembly.
 			/// Renaming either one breaks registration of managed implementations.
 			/// </summary>
-			[Register ("a", "(Lcom/salesforce/marketingcloud/alarms/a$b;)V", "GetA_Lcom_salesforce_marketingcloud_alarms_a_b_Handler:Com.Salesforce.Marketingcloud.Alarms.AlarmComponent/IBInvoker, SalesForceMarketingCloud.Android")]
+			[Register ("a", "(Lcom/salesforce/marketingcloud/alarms/a$b;)V", "GetA_Lcom_salesforce_marketingcloud_alarms_a_b_Handler:Com.Salesforce.Marketingcloud.Alarms.AlarmComponent/IAlarmListenerInvoker, SalesForceMarketingCloud.Android")]
 			void HandleAlarm (global::Com.Salesforce.Marketingcloud.Alarms.AlarmBase.AlarmType? p0);
 		}
 
 		/// <java-name>com/salesforce/marketingcloud/alarms/b$b</java-name>
 		[global::Android.Runtime.Register ("com/salesforce/marketingcloud/alarms/b$b", DoNotGenerateAcw=true)]
-		internal class IBInvoker : global::Java.Lang.Object, global::Com.Salesforce.Marketingcloud.Alarms.AlarmComponent.IAlarmListener {
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/alarms/b$b", typeof (IBInvoker));
+		internal class IAlarmListenerInvoker : global::Java.Lang.Object, global::Com.Salesforce.Marketingcloud.Alarms.AlarmComponent.IAlarmListener {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/alarms/b$b", typeof (IAlarmListenerInvoker));
 			static Delegate? cb_a_Lcom_salesforce_marketingcloud_alarms_a_b_;
 
 			IntPtr class_ref;
@@ -489,7 +489,7 @@ namespace Com.Salesforce.Marketingcloud.Alarms {
 			/// The invoker wraps a Java object that implements b$b but has no managed
 			/// implementation.
 			/// </summary>
-			public IBInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			public IAlarmListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
 				// GetObjectClass yields the object's actual runtime class. Method IDs are looked
 				// up on it, so they resolve to the implementing class.

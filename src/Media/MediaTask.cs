@@ -187,11 +187,11 @@ namespace Com.Salesforce.Marketingcloud.Media
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.salesforce.marketingcloud.media']/class[@name='b']/interface[@name='a']"
-		[Register ("com/salesforce/marketingcloud/media/b$a", "", "Com.Salesforce.Marketingcloud.Media.MediaTask/IAInvoker")]
+		[Register ("com/salesforce/marketingcloud/media/b$a", "", "Com.Salesforce.Marketingcloud.Media.MediaTask/ITaskListenerInvoker")]
 		public interface ITaskListener : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.media']/class[@name='b']/interface[@name='a']/method[@name='a' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("a", "(Z)V", "GetA_ZHandler:Com.Salesforce.Marketingcloud.Media.MediaTask/IAInvoker, SalesForceMarketingCloud.Android")]
+			[Register ("a", "(Z)V", "GetA_ZHandler:Com.Salesforce.Marketingcloud.Media.MediaTask/ITaskListenerInvoker, SalesForceMarketingCloud.Android")]
 			void OnStatusChanged (bool p0);
 
 		}
@@ -201,9 +201,9 @@ namespace Com.Salesforce.Marketingcloud.Media
 		/// name, so renaming either breaks binding of Java callbacks.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/salesforce/marketingcloud/media/b$a", DoNotGenerateAcw=true)]
-		internal class IAInvoker : global::Java.Lang.Object, ITaskListener {
+		internal class ITaskListenerInvoker : global::Java.Lang.Object, ITaskListener {
 
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/media/b$a", typeof (IAInvoker));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/salesforce/marketingcloud/media/b$a", typeof (ITaskListenerInvoker));
 
 			/// <summary>
 			/// Class of the interface itself, used only by Validate. class_ref below holds the
@@ -254,7 +254,7 @@ namespace Com.Salesforce.Marketingcloud.Media
 				base.Dispose (disposing);
 			}
 
-			public IAInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			public ITaskListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
 				// The local class reference is promoted to a global one so it outlives the current
 				// JNI frame, then released at once.
