@@ -186,7 +186,7 @@ namespace Com.Salesforce.Marketingcloud.Media {
 				// The callback is typed as an interface. An implementation that does not derive
 				// from Java.Lang.Object throws InvalidCastException here, before any Java call is
 				// made.
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -220,7 +220,7 @@ namespace Com.Salesforce.Marketingcloud.Media {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Same cast rule as in RenderWithCallback: a callback not derived from
 				// Java.Lang.Object fails here.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);

@@ -44,7 +44,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null view reaches Java as a null reference.
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed wrapper alive until the Java call returns, so the handle taken
@@ -60,7 +60,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 			const string __id = "onCreate.(Landroid/os/Bundle;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -145,7 +145,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 			const string __id = "a.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -176,7 +176,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 			const string __id = "a.(Lcom/salesforce/marketingcloud/messages/iam/j;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -206,7 +206,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 			const string __id = "b.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage$Button;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);

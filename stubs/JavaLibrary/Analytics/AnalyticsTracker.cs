@@ -17,7 +17,7 @@ public sealed class AnalyticsTracker (AnalyticsStore store) : I {
 	void Record (int kind, string? subject, string? values, Notifications.NotificationMessage? notification = null)
 	{
 		if (enabled)
-			store.Add (new AnalyticsOptions (kind, subject, values) { RegionId = (notification?.Region as Messages.Region)?.Id });
+			store.Add (new AnalyticsOptions (kind, subject, values) { RegionId = notification?.Region?.Id });
 	}
 
 	// analytics/f

@@ -69,6 +69,6 @@ public sealed class EventStore : JObject {
 	public JSONArray ToJson ()
 	{
 		lock (events)
-			return new JSONArray (events.Values.Select (e => (object?) e.ToJson ()));
+			return new JSONArray (events.Values.Select (e => e.ToJson ()));
 	}
 }

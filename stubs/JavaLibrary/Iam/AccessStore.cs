@@ -68,7 +68,7 @@ public sealed class AccessStore : JObject {
 	public JSONArray ToJsonArray (object? criteria)
 	{
 		lock (messages)
-			return new JSONArray (messages.Select (m => (object?) m.ToJson ()));
+			return new JSONArray (messages.Select (m => m.ToJson ()));
 	}
 
 	/// <summary>b (String, int): its name says nothing; as the store's (key, int) setter it keeps the value under the key.</summary>
