@@ -1,5 +1,5 @@
 // Stand-in for the wrapped library's analytics entry, com/salesforce/marketingcloud/analytics/b: one record of
-// what a tracker was told (the real one carries more fields; this one keeps the ones the job reads back).
+// what a tracker was told (the real one carries more fields; this one keeps the ones the binding reads back).
 using JavaVm;
 
 namespace JavaLibrary.Analytics;

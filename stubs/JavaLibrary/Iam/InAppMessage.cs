@@ -1,6 +1,6 @@
 // Stand-in for the wrapped library's in-app message, com/salesforce/marketingcloud/messages/iam/InAppMessage,
 // and its buttons, InAppMessage$Button, read from the JSON that its server would send (with the fields the
-// jobs use: id, layout, title, body, display duration, buttons).
+// binding uses: id, layout, title, body, display duration, buttons).
 using JavaVm;
 using JavaVm.Platform;
 

@@ -1,5 +1,5 @@
 // Stand-in for the wrapped library's inbox message, com/salesforce/marketingcloud/messages/inbox/InboxMessage,
-// and its media, InboxMessage$Media (the real ones carry more fields; these keep the ones the jobs use).
+// and its media, InboxMessage$Media (the real ones carry more fields; these keep the ones the binding uses).
 using JavaVm;
 
 namespace JavaLibrary.Inbox;

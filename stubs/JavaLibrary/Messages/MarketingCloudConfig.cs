@@ -1,5 +1,5 @@
 // Stand-in for the wrapped library's configuration, the Java class com/salesforce/marketingcloud/MarketingCloudConfig,
-// as far as these jobs read it: how far (in metres) the device may move before region messages are asked for again.
+// as far as the binding reads it: how far (in metres) the device may move before region messages are asked for again.
 using JavaVm;
 
 namespace JavaLibrary.Messages;

@@ -17,7 +17,7 @@ public sealed class ProximityMessageBridge : JObject {
 	readonly ProximityHandler handler;
 	readonly object callback;
 
-	/// <summary>Of its parts, these jobs reach only the proximity handler and the callback.</summary>
+	/// <summary>Of its parts, the binding reaches only the proximity handler and the callback.</summary>
 	[JavaMember ("(" + Parts + "Lcom/salesforce/marketingcloud/internal/l;Lcom/salesforce/marketingcloud/messages/c$a;)V")]
 	public ProximityMessageBridge (object? storage, ProximityHandler handler, object? http, object? executors, object callback) =>
 		(this.handler, this.callback) = (handler, callback);

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's binding of android.location.Location (named by declarations that no
-// job reaches: a peer type only).
+// call reaches: a peer type only).
 using Android.Runtime;
 
 namespace Android.Locations {
