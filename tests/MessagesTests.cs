@@ -9,6 +9,7 @@ using Com.Salesforce.Marketingcloud.Messages.Proximity;
 using Com.Salesforce.Marketingcloud.Proximity;
 using Com.Salesforce.Marketingcloud.Storage;
 using JavaLibrary;
+using RegionMessageManager = JavaLibrary.Messages.RegionMessageManager;
 using Xunit;
 
 namespace Tests;
@@ -75,9 +76,9 @@ public class MessagesTests {
 		Host.GeofenceMessageResponse (manager.Handle, Answer ("fences", 5000));
 		Host.ProximityMessageResponse (manager.Handle, Answer ("beacons", 800));
 		var fence = Get<Region> (Host.Region (Fence));
-		Host.RegionTransition (manager.Handle, 1, fence.Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Enter, fence.Handle);
 		Assert.True (RegionHelper.IsInside (fence));
-		Host.RegionTransition (manager.Handle, 2, fence.Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Exit, fence.Handle);
 		Assert.False (RegionHelper.IsInside (fence));
 		const string Centre = "LatLon(latitude=52.37, longitude=4.89)";
 		Assert.Equal ([$"geofence {Centre} 5000", $"proximity {Centre} 800", "transition 1 fence", "transition 2 fence"], heard.Events);
@@ -87,7 +88,7 @@ public class MessagesTests {
 		manager.UnregisterRegionTransitionEventListener (heard);
 		Host.GeofenceMessageResponse (manager.Handle, Answer ("fences", 5000));
 		Host.ProximityMessageResponse (manager.Handle, Answer ("beacons", 800));
-		Host.RegionTransition (manager.Handle, 1, fence.Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Enter, fence.Handle);
 		Assert.Equal (4, heard.Events.Count);
 	}
 
@@ -107,14 +108,14 @@ public class MessagesTests {
 
 		Host.GeofenceMessageResponse (manager.Handle, Answer ("fences", 5000));
 		Host.ProximityMessageResponse (manager.Handle, Answer ("beacons", 800));
-		Host.RegionTransition (manager.Handle, 1, Get<Region> (Host.Region (Fence)).Handle);
-		Host.RegionTransition (manager.Handle, 1, Get<Region> (Host.Region (Beacon)).Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Enter, Get<Region> (Host.Region (Fence)).Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Enter, Get<Region> (Host.Region (Beacon)).Handle);
 		Assert.Empty (heard.Events);
 
 		// Geofence messaging alone lets a geofence's transition through, not a beacon's.
 		manager.EnableGeofenceMessaging ();
-		Host.RegionTransition (manager.Handle, 1, Get<Region> (Host.Region (Beacon)).Handle);
-		Host.RegionTransition (manager.Handle, 1, Get<Region> (Host.Region (Fence)).Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Enter, Get<Region> (Host.Region (Beacon)).Handle);
+		Host.RegionTransition (manager.Handle, RegionMessageManager.Enter, Get<Region> (Host.Region (Fence)).Handle);
 		Assert.Equal (["transition 1 fence"], heard.Events);
 	}
 

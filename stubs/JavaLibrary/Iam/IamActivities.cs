@@ -9,7 +9,7 @@ namespace JavaLibrary.Iam;
 
 /// <summary>What the four activities share (a C# base only: each activity is its own Java class).</summary>
 public abstract class IamActivity : FragmentActivity {
-	const string Event = "a.(Lcom/salesforce/marketingcloud/messages/iam/j;)V";
+	const string CloseSig = "a.(Lcom/salesforce/marketingcloud/messages/iam/j;)V";
 	const string HandleButtonSig = "b.(Lcom/salesforce/marketingcloud/messages/iam/InAppMessage$Button;)V";
 
 	readonly List<View> views = new ();
@@ -73,16 +73,16 @@ public abstract class IamActivity : FragmentActivity {
 			Message.Manager?.Closed (this, Message);
 	}
 
-	public override void OnBackPressed () => Jvm.Call (this, Event, new InAppMessageEvent ("back", null));
+	public override void OnBackPressed () => Jvm.Call (this, CloseSig, new InAppMessageEvent ("back", null));
 
 	[JavaMember ("onDismissed.()V")]
-	public void OnDismissed () => Jvm.Call (this, Event, new InAppMessageEvent ("dismissed", null));
+	public void OnDismissed () => Jvm.Call (this, CloseSig, new InAppMessageEvent ("dismissed", null));
 
 	[JavaMember (HandleButtonSig)]
-	public void HandleButton (InAppMessage.Button? button) => Jvm.Call (this, Event, new InAppMessageEvent ("button", button));
+	public void HandleButton (InAppMessage.Button? button) => Jvm.Call (this, CloseSig, new InAppMessageEvent ("button", button));
 
 	/// <summary>a (j): the event that closes the message; it is kept in the display state and the activity finishes.</summary>
-	[JavaMember (Event)]
+	[JavaMember (CloseSig)]
 	public void Close (InAppMessageEvent? e)
 	{
 		if (Display != null)
