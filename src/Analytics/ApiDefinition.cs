@@ -115,11 +115,10 @@ namespace Com.Salesforce.Marketingcloud.Behaviors
 	public interface IBehavior : IJavaObject, IDisposable, IJavaPeerable
 	{
 		/// <summary>
-		/// The @ prefix only lets these identifiers be used as written. The Java method name
-		/// "onBehavior" is what is bound.
+		/// The Java method name "onBehavior" is what is bound.
 		/// </summary>
 		[Register("onBehavior", "(Lcom/salesforce/marketingcloud/behaviors/a;Landroid/os/Bundle;)V", "GetOnBehavior_Lcom_salesforce_marketingcloud_behaviors_a_Landroid_os_Bundle_Handler:Com.Salesforce.Marketingcloud.Behaviors.IBehaviorInvoker, SalesForceMarketingCloud.Android")]
-		void OnBehavior(BehaviorEvent @p0, global::Android.OS.Bundle @p1);
+		void OnBehavior(BehaviorEvent p0, global::Android.OS.Bundle p1);
 	}
 }
 

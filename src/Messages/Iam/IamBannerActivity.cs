@@ -301,7 +301,7 @@ namespace Com.Salesforce.Marketingcloud.Messages.Iam {
 				JNIEnv.CopyArray (p2, native_p2);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.messages.iam']/class[@name='IamBannerActivity']/method[@name='onRequestPermissionsResult' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String[]'] and parameter[3][@type='android.content.pm.Permission[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.salesforce.marketingcloud.messages.iam']/class[@name='IamBannerActivity']/method[@name='onRequestPermissionsResult' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String[]'] and parameter[3][@type='int[]']]"
 		[Register ("onRequestPermissionsResult", "(I[Ljava/lang/String;[I)V", "GetOnRequestPermissionsResult_IarrayLjava_lang_String_arrayIHandler")]
 		public override unsafe void OnRequestPermissionsResult (int p0, string[]? p1, global::Android.Content.PM.Permission[]? p2)
 		{
